@@ -60,7 +60,7 @@ namespace SpeechTimer
 					byte[] modulusBytes = Convert.FromBase64String(publicModulus);
 					BigInteger modulus = new BigInteger(modulusBytes);
 					BigInteger exponent = new BigInteger(exponentBytes);
-					byte[] encrypted = encSat(decodedCode, exponent, modulus);
+					string encrypted = encSat(decodedCode, exponent, modulus);
 					licenseCode = bsDPEncr(encrypted);
 				}
 				catch
@@ -294,7 +294,7 @@ namespace SpeechTimer
 							// playing uninterrupted, and SND_NODEFAULT plays nothing if the file
 							// is missing.
 							PlaySound(_readSecMusic, null, SND_FILENAME | SND_NOSTOP | SND_NODEFAULT | SND_ASYNC);
-							clearScreenSec(on: true);
+							clearScreenSec(tagClose: true);
 						}
 					}
 					else
@@ -375,7 +375,7 @@ namespace SpeechTimer
 									if (ModeSlientToolStripMenuItem1.Checked)
 									{
 										PlaySound(_readSecMusic, null, SND_FILENAME | SND_NOSTOP | SND_NODEFAULT | SND_ASYNC);
-										clearScreenSec(on: true);
+										clearScreenSec(tagClose: true);
 									}
 								}
 								AppDomain.Unload(statDomain);
@@ -434,7 +434,7 @@ namespace SpeechTimer
 			hideInitater();
 			if (ModeSlientToolStripMenuItem1.Checked)
 			{
-				clearScreenSec(on: false);
+				clearScreenSec(tagClose: false);
 			}
 		}
 
