@@ -1228,7 +1228,7 @@ namespace SpeechTimer
             this.btnPanDesc.Font = null;
             this.btnPanDesc.Name = "btnPanDesc";
             this.toolTipBtns.SetToolTip(this.btnPanDesc, resources.GetString("btnPanDesc.ToolTip"));
-            this.btnPanDesc.Click += new System.EventHandler(this.btnPanInc_Click);
+            this.btnPanDesc.Click += new System.EventHandler(this.btnPanDesc_Click);
             // 
             // btnPanInc
             // 
@@ -1238,7 +1238,7 @@ namespace SpeechTimer
             this.btnPanInc.Font = null;
             this.btnPanInc.Name = "btnPanInc";
             this.toolTipBtns.SetToolTip(this.btnPanInc, resources.GetString("btnPanInc.ToolTip"));
-            this.btnPanInc.Click += new System.EventHandler(this.btnPanDesc_Click);
+            this.btnPanInc.Click += new System.EventHandler(this.btnPanInc_Click);
             // 
             // btnPanStop
             // 
