@@ -386,6 +386,85 @@ namespace SpeechTimer
 		
         }
 
+        /// <summary>
+        /// Reads Settings.xml the way menuItem1_Click and menuItem2_Click read and apply the same
+        /// nodes, then shows the timer, the user guide while displayUserGuide is True, and the ads.
+        /// </summary>
+        private void Form1_Load(object sender, System.EventArgs e)
+        {
+            XmlDocument xNav = new XmlDocument();
+            xNav.Load("../../Settings.xml");
+
+            _timerWidth = lblTimer.Width;
+            _timerHeight = lblTimer.Height;
+            // The border and title bar are the difference between the form and its client area.
+            _timerWidthWithBoard = _timerWidth + Width - ClientSize.Width;
+            _timerHeightWithBoard = _timerHeight + Height - ClientSize.Height;
+            _timerAdsHeight = panAds.Height;
+
+            _timerPos = xNav.SelectSingleNode("//settings/screenPos/text()").Value;
+            _timerTransparency = System.Convert.ToDouble(xNav.SelectSingleNode("//settings/timerTransparency/text()").Value) / 100;
+            _backColor = Color.FromArgb(System.Convert.ToInt32(xNav.SelectSingleNode("//settings/timerBackColor/text()").Value, 16));
+            lblTimer.Image = Image.FromFile(System.IO.Path.GetFullPath(xNav.SelectSingleNode("//settings/timerBack/text()").Value), true);
+            lblTimer.Font = new Font(xNav.SelectSingleNode("//settings/fontsName/text()").Value,
+                (float)System.Convert.ToDouble(xNav.SelectSingleNode("//settings/fontsSize/text()").Value),
+                (FontStyle)System.Convert.ToInt32(xNav.SelectSingleNode("//settings/fontsStyle/text()").Value));
+            lblTimer.ForeColor = Color.FromName(xNav.SelectSingleNode("//settings/fontsColor/text()").Value);
+
+            _operationKeys = xNav.SelectSingleNode("//settings/controlKeys/text()").Value.ToCharArray(0, 6);
+
+            // The same bits as menuItem1_Click: 8 is reminder 1, 4 reminder 2, 2 reminder 3, 1 reminder 4.
+            int setPoints = System.Convert.ToInt32(xNav.SelectSingleNode("//settings/timeSetPoint/text()").Value, 2);
+            _remindPoint1Enabled = (setPoints & 8) != 0;
+            _remindPoint2Enabled = (setPoints & 4) != 0;
+            _remindPoint3Enabled = (setPoints & 2) != 0;
+            _remindPoint4Enabled = (setPoints & 1) != 0;
+            _remindPoint1 = System.Convert.ToInt32(xNav.SelectSingleNode("//settings/timeRemind1/text()").Value);
+            _remindPoint2 = System.Convert.ToInt32(xNav.SelectSingleNode("//settings/timeRemind2/text()").Value);
+            _remindPoint3 = System.Convert.ToInt32(xNav.SelectSingleNode("//settings/timeRemind3/text()").Value);
+            _remindPoint4 = System.Convert.ToInt32(xNav.SelectSingleNode("//settings/timeRemind4/text()").Value);
+            _remindPoint1Music = System.IO.Path.GetFullPath(xNav.SelectSingleNode("//settings/remindMusic1/text()").Value);
+            _remindPoint2Music = System.IO.Path.GetFullPath(xNav.SelectSingleNode("//settings/remindMusic2/text()").Value);
+            _remindPoint3Music = System.IO.Path.GetFullPath(xNav.SelectSingleNode("//settings/remindMusic3/text()").Value);
+            _remindPoint4Music = System.IO.Path.GetFullPath(xNav.SelectSingleNode("//settings/remindMusic4/text()").Value);
+            _remindPointOnMusic = System.IO.Path.GetFullPath(xNav.SelectSingleNode("//settings/remindMusicOn/text()").Value);
+            _readSecMusic = System.IO.Path.GetFullPath("../../music/readSec.wav");
+            _readSecValue = System.Convert.ToInt32(xNav.SelectSingleNode("//settings/readSec/text()").Value);
+            _slientReadSec = System.Convert.ToBoolean(xNav.SelectSingleNode("//settings/slientReadSec/text()").Value);
+
+            _timeOutLockScreen = System.Convert.ToBoolean(xNav.SelectSingleNode("//settings/timeoutBlackscreen/text()").Value);
+            _timeOutLocklength = System.Convert.ToInt32(xNav.SelectSingleNode("//settings/timeoutBlackscreenTime/text()").Value);
+
+            panControls.BackgroundImage = Image.FromFile(System.IO.Path.GetFullPath(xNav.SelectSingleNode("//settings/controlPanBack/text()").Value));
+            string btnStyle = System.IO.Path.GetFullPath(xNav.SelectSingleNode("//settings/controlPanBtns/text()").Value);
+            btnPanInc.BackgroundImage = Image.FromFile(btnStyle + "btnInc.jpg");
+            btnPanDesc.BackgroundImage = Image.FromFile(btnStyle + "btnDesc.jpg");
+            btnPanLoad.BackgroundImage = Image.FromFile(btnStyle + "btnLoad.jpg");
+            btnPanStop.BackgroundImage = Image.FromFile(btnStyle + "btnStop.jpg");
+            btnPanStart.BackgroundImage = Image.FromFile(btnStyle + "btnPause.jpg");
+            btnPanConfigTimer.BackgroundImage = Image.FromFile(btnStyle + "btnPlay.jpg");
+            btnPanHide.BackgroundImage = Image.FromFile(btnStyle + "btnHide.jpg");
+
+            _configSkin = xNav.SelectSingleNode("//settings/skin/text()").Value;
+            mainMenu1.BackgroundImage = Image.FromFile(System.IO.Path.GetFullPath("../../imgs/" + _configSkin + "/mainMenuBack.jpg"));
+            setMainMenuSkin(_configSkin);
+            setMainMenuOpactiy(xNav.SelectSingleNode("//settings/timerTransparency/text()").Value);
+
+            // Nothing can be paused, stopped, changed or loaded until a time has been set.
+            timingControlDisabled();
+            btnPanLoad.Enabled = false;
+            toolStripMenuLoad.Enabled = false;
+            ToolStripMenuItemLoadTiming.Enabled = false;
+
+            displayTimer(true);
+
+            if (System.Convert.ToBoolean(xNav.SelectSingleNode("//settings/displayUserGuide/text()").Value))
+            {
+                new FormUserGuide().Show();
+            }
+            loadAds();
+        }
+
 		#region Windows 窗体设计器生成的代码
 		
 		/// <summary>
