@@ -35,6 +35,11 @@ namespace AxSHDocVw
 	{
 		private readonly List<string> _history = new List<string>();
 
+		public AxWebBrowser()
+		{
+			BackColor = Color.White;
+		}
+
 		public event DWebBrowserEvents2_BeforeNavigate2EventHandler BeforeNavigate2;
 		public event DWebBrowserEvents2_NavigateComplete2EventHandler NavigateComplete2;
 		public event DWebBrowserEvents2_DocumentCompleteEventHandler DocumentComplete;
