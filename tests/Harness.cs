@@ -182,20 +182,41 @@ namespace SpeechTimer.Tests
 		}
 
 		/// <summary>
-		/// Presses Enter in a dialog that an add-on shows from its own AppDomain, which the form's
-		/// domain cannot see: once the add-on's decrypted copy exists, the dialog is up.
+		/// Clicks OK in a message box that an add-on shows from its own AppDomain, which the form's
+		/// domain cannot see: once the add-on's decrypted copy exists, the box is up, and its OK
+		/// is the newest window of that name (the add-on's domain opens its own X connection).
 		/// </summary>
 		protected static void AnswerAddOnDialog(string decryptedFile)
 		{
+			string newestOk = "xdotool search --onlyvisible --name '^OK$' | sort -n | tail -1";
+			string before = Shell(newestOk);
 			new System.Threading.Thread(delegate()
 			{
 				for (int i = 0; i < 200 && !File.Exists(decryptedFile); i++)
 				{
 					System.Threading.Thread.Sleep(50);
 				}
-				System.Threading.Thread.Sleep(1000);
-				Process.Start("xdotool", "key Return").WaitForExit();
+				for (int i = 0; i < 20 && File.Exists(decryptedFile); i++)
+				{
+					System.Threading.Thread.Sleep(500);
+					string ok = Shell(newestOk);
+					if (ok != "" && ok != before)
+					{
+						Shell("xdotool mousemove --window " + ok + " 10 10 click 1");
+					}
+				}
 			}).Start();
+		}
+
+		private static string Shell(string command)
+		{
+			ProcessStartInfo start = new ProcessStartInfo("sh", "-c \"" + command + "\"");
+			start.UseShellExecute = false;
+			start.RedirectStandardOutput = true;
+			Process shell = Process.Start(start);
+			string output = shell.StandardOutput.ReadToEnd().Trim();
+			shell.WaitForExit();
+			return output;
 		}
 
 		[DllImport("libc")]
