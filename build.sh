@@ -32,4 +32,10 @@ xbuild /nologo /verbosity:minimal tests/SpeechTimer.Tests.csproj
 # The native stand-ins and the gdi32 mapping go beside the tests' copy of the executable.
 cp "$out"/*.so "$out/SpeechTimer.exe.config" tests/bin/
 cd tests/bin
-xvfb-run -a -s "-screen 0 1280x1024x24" nunit-console -nologo -noshadow SpeechTimer.Tests.dll
+status=0
+xvfb-run -a -s "-screen 0 1280x1024x24" nunit-console -nologo -noshadow SpeechTimer.Tests.dll > nunit.log 2>&1 || status=$?
+cat nunit.log
+# NUnit's own summary, as a plain "N passed, N failed" line.
+sed -n 's/^Tests run: \([0-9]*\), Errors: \([0-9]*\), Failures: \([0-9]*\).*/\1 \2 \3/p' nunit.log |
+	while read run errors failures; do echo "$((run - errors - failures)) passed, $((errors + failures)) failed"; done
+exit $status
