@@ -61,6 +61,29 @@ namespace SpeechTimer.Tests
 		}
 
 		[Test]
+		public void DisplayModesShowAndHideTheMenuAndThePanel()
+		{
+			Open();
+			int common = Form.Height;
+			Control menu = Get<Control>("toolStripContainer1");
+			Control panel = Get<Control>("panControls");
+			ClickItem("completeModeToolStripMenuItem_Click", "ModeCompleteToolStripMenuItem");
+			Assert.IsTrue(menu.Visible);
+			Assert.AreEqual(common + 20, Form.Height);
+			Assert.AreEqual(20, Get<Label>("lblTimer").Top);
+			ClickItem("compactModeToolStripMenuItem_Click", "ModeSimpToolStripMenuItem");
+			Assert.IsFalse(menu.Visible);
+			Assert.IsFalse(panel.Visible);
+			Assert.AreEqual(common - panel.Height, Form.Height);
+			ClickItem("commonModeToolStripMenuItem_Click", "ModeCommonToolStripMenuItem");
+			Assert.IsTrue(panel.Visible);
+			Assert.AreEqual(common, Form.Height);
+			Click("btnPanHide_Click");
+			Assert.IsFalse(panel.Visible);
+			Assert.AreEqual(common - panel.Height, Form.Height);
+		}
+
+		[Test]
 		public void AboutShowsNameAndVersion()
 		{
 			Open();
