@@ -114,7 +114,7 @@ namespace SpeechTimer.Tests
 		{
 			Open();
 			Start("0", "05", "00");
-			Assert.AreEqual(new string[] { "FormTip" }, Dialogs(() => Click("btnPanInc_Click")).ToArray());
+			Assert.AreEqual(new string[] { "FormTip" }, Dialogs(() => Get<Button>("btnPanInc").PerformClick()).ToArray());
 			Assert.AreEqual("0:05:00", TimerText);
 			// The increase key goes through the same check.
 			Assert.AreEqual(new string[] { "FormTip" }, Dialogs(() => Call("Form1_KeyPress", Form, new KeyPressEventArgs('+'))).ToArray());
@@ -132,7 +132,7 @@ namespace SpeechTimer.Tests
 			Click("btnPanPause_Click");
 			Assert.IsTrue(timer.Enabled);
 			Assert.AreEqual(Res("menuItemPause"), Get<ToolStripMenuItem>("menuItem23").Text);
-			Click("btnPanDesc_Click");
+			Get<Button>("btnPanDesc").PerformClick();
 			Assert.AreEqual("0:04:00", TimerText);
 			Click("btnPanStop_Click");
 			Assert.IsFalse(timer.Enabled);
