@@ -129,10 +129,11 @@ namespace SpeechTimer
 
 				this.TransparencyKey = Color.FromArgb(13, 0, 0);
 
-				this.FormBorderStyle = FormBorderStyle.FixedDialog;
 				this.lblTimer.Visible = true;
 
 				this.displayControlPanel();
+
+				this.FormBorderStyle = FormBorderStyle.FixedDialog;
 
 				this.Opacity = this._timerTransparency;
 
@@ -147,13 +148,13 @@ namespace SpeechTimer
 			}
 			else if (ModeCompleteToolStripMenuItem.Checked)
 			{
-				this.Size = new Size(this.Width, this.Height - this._menuHeight);
-
 				ModeCompleteToolStripMenuItem.Checked = false;
 				ModeCommonToolStripMenuItem.Checked = true;
 
 				if (this.toolStripContainer1.Visible)
 				{
+					this.Size = new Size(this.Width, this.Height - this._menuHeight);
+
 					this.toolStripContainer1.Visible = false;
 
 					this.lblTimer.Location = new Point(this.lblTimer.Location.X,
@@ -244,7 +245,6 @@ namespace SpeechTimer
 
 				this.TransparencyKey = Color.FromArgb(13, 0, 0);
 
-				this.FormBorderStyle = FormBorderStyle.FixedDialog;
 				this.lblTimer.Visible = true;
 				
 				this.displayControlPanel();
@@ -264,6 +264,8 @@ namespace SpeechTimer
 					this.panAds.Location = new System.Drawing.Point(this.panAds.Location.X,
 						this.panAds.Location.Y + _menuHeight);
 				}
+
+				this.FormBorderStyle = FormBorderStyle.FixedDialog;
 
 				this.Opacity = this._timerTransparency;
 

@@ -84,6 +84,34 @@ namespace SpeechTimer.Tests
 		}
 
 		[Test]
+		public void LeavingSilentModeGivesTheModesOwnSize()
+		{
+			Open();
+			Size common = Form.ClientSize;
+			ClickItem("completeModeToolStripMenuItem_Click", "ModeCompleteToolStripMenuItem");
+			Size complete = Form.ClientSize;
+			for (int trip = 0; trip < 3; trip++)
+			{
+				ClickItem("slientModeToolStripMenuItem_Click", "ModeSlientToolStripMenuItem1");
+				Pump(50);
+				ClickItem("commonModeToolStripMenuItem_Click", "ModeCommonToolStripMenuItem");
+				Pump(50);
+				Assert.AreEqual(common, Form.ClientSize, "common, trip " + trip);
+				ClickItem("slientModeToolStripMenuItem_Click", "ModeSlientToolStripMenuItem1");
+				Pump(50);
+				ClickItem("completeModeToolStripMenuItem_Click", "ModeCompleteToolStripMenuItem");
+				Pump(50);
+				Assert.AreEqual(complete, Form.ClientSize, "complete, trip " + trip);
+			}
+			// Hidden in complete mode, the menu is gone already: Common keeps the timer and the ads.
+			Click("btnPanHide_Click");
+			int hidden = Form.ClientSize.Height;
+			ClickItem("commonModeToolStripMenuItem_Click", "ModeCommonToolStripMenuItem");
+			Assert.AreEqual(hidden, Form.ClientSize.Height);
+			Assert.LessOrEqual(Get<Control>("panAds").Bottom, Form.ClientSize.Height);
+		}
+
+		[Test]
 		public void AboutShowsNameAndVersion()
 		{
 			Open();
