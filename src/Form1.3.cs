@@ -378,6 +378,10 @@ namespace SpeechTimer
 										clearScreenSec(tagClose: true);
 									}
 								}
+								else
+								{
+									_localTimer = new TimeSpan(0, 0, 0);
+								}
 								AppDomain.Unload(statDomain);
 								statProxy = null;
 							}

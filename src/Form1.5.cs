@@ -910,6 +910,7 @@ namespace SpeechTimer
                 FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
 
                 _controlPanVisible = false;
+                setTime = false;
 
             }
             else
@@ -1009,6 +1010,7 @@ namespace SpeechTimer
             //@1.1109
             this.AcceptButton = this.btnSetOk;
             this.CancelButton = this.btnSetCancel;
+            setTime = true;
 
             toolStripContainer1.Visible = true;
             
@@ -1132,6 +1134,7 @@ namespace SpeechTimer
             this.AcceptButton = this.btnOk;
             this.CancelButton = this.btnCancel;
 
+            setTime = true;
             disableMainItem();            
         }
 

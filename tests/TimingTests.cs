@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using NUnit.Framework;
@@ -53,6 +54,34 @@ namespace SpeechTimer.Tests
 			Assert.IsFalse(Get<Timer>("timer1").Enabled);
 			Assert.IsFalse(Get<Button>("btnPanStop").Enabled);
 			Assert.IsFalse(File.Exists(Path.Combine(Data, "dll/statTim_decrypted.dll")));
+			// The refused time does not stay behind: Cancel shows none, and pause and load start nothing.
+			Click("btnCancel_Click");
+			Assert.AreEqual("0:00:00", TimerText);
+			Call("Form1_KeyPress", Form, new KeyPressEventArgs('p'));
+			Click("btnPanPause_Click");
+			Call("Form1_KeyPress", Form, new KeyPressEventArgs('l'));
+			Assert.IsFalse(Get<Timer>("timer1").Enabled);
+		}
+
+		[Test]
+		public void ThePanelWaitsWhileTheTimeOrTheSettingsAreBeingSet()
+		{
+			Open();
+			Size before = Form.ClientSize;
+			Click("menuItem20_Click");
+			Click("btnPanHide_Click");
+			Click("btnCancel_Click");
+			Assert.AreEqual(before, Form.ClientSize);
+			Assert.IsTrue(Get<Control>("panControls").Visible);
+			// Leaving the settings page with OK, here in silent mode, gives the timer back.
+			Start("0", "05", "00");
+			ClickItem("slientModeToolStripMenuItem_Click", "ModeSlientToolStripMenuItem1");
+			Click("menuItem1_Click");
+			Click("btnPanPause_Click");
+			Assert.IsTrue(Get<Timer>("timer1").Enabled);
+			Click("btnSetOk_Click");
+			Click("btnPanPause_Click");
+			Assert.IsFalse(Get<Timer>("timer1").Enabled);
 		}
 
 		[Test]
