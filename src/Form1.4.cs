@@ -29,6 +29,7 @@ namespace SpeechTimer {
             XmlNode xNode;
             xNode = xNav.SelectSingleNode("//settings/screenPos/text()");
             _timerPos = xNode.Value.ToString();
+            restorePosBut();
             switch (xNode.Value.ToString()) {
                 case "LT":
                     btnLT.FlatStyle = FlatStyle.Popup;
@@ -535,12 +536,14 @@ namespace SpeechTimer {
         /// </summary>
         private void btnSetCancel_Click(object sender, System.EventArgs e)     //取消设置
         {
-            hideSettingPages();
             setTime = false;//恢复计时器可控性
             lblBtnStyle.Text = "null";
             lblControlPanBack.Text = "null";
             XmlDocument xNav = new XmlDocument();
             xNav.Load("../../Settings.xml");
+            // A skin picked on the pages is dropped, so the menu shows the saved one again.
+            _configSkin = xNav.SelectSingleNode("//settings/skin/text()").Value;
+            hideSettingPages();
             XmlNode xNode = xNav.SelectSingleNode("//settings/screenPos/text()");
             Location = _configPos;
             TopMost = true;

@@ -105,6 +105,10 @@ namespace SpeechTimer.Tests
 				Assert.AreEqual("skin" + skin, Setting("skin"));
 				StringAssert.EndsWith("imgs/skin" + skin + "/", Setting("controlPanBtns"));
 				Assert.IsTrue(Get<ToolStripMenuItem>("toolStripMenuItemSkin" + skin).Checked);
+				// The digits stand out from the timer's background image.
+				Label timer = Get<Label>("lblTimer");
+				Color back = ((Bitmap)timer.Image).GetPixel(5, 5);
+				Assert.Greater(Math.Abs(timer.ForeColor.GetBrightness() - back.GetBrightness()), 0.3, "skin" + skin);
 			}
 			Assert.AreEqual("Cyan", Setting("fontsColor"));
 			Assert.AreEqual(Color.Cyan.ToArgb(), Get<Label>("lblTimer").ForeColor.ToArgb());
@@ -127,6 +131,23 @@ namespace SpeechTimer.Tests
 			Assert.AreEqual("skin3", Setting("skin"));
 			StringAssert.EndsWith("imgs/skin3/controlPanBack.jpg", Setting("controlPanBack"));
 			Assert.AreEqual("Yellow", Setting("fontsColor"));
+		}
+
+		[Test]
+		public void SettingsPageCancelKeepsTheSavedPositionAndSkin()
+		{
+			Open();
+			Click("menuItem1_Click");
+			Click("btnMM_Click");
+			ClickItem("menuItemSkins_Click", "menuItemSkin3");
+			Click("btnSetCancel_Click");
+			Assert.AreEqual("skin1", Setting("skin"));
+			Bitmap menu = (Bitmap)Get<MenuStrip>("mainMenu1").BackgroundImage;
+			Assert.AreEqual(new Bitmap(Path.Combine(Data, "imgs/skin1/mainMenuBack.jpg")).GetPixel(2, 2), menu.GetPixel(2, 2));
+			// Reopened, the page marks only the saved position.
+			Click("menuItem1_Click");
+			Assert.AreEqual(Color.DarkGray, Get<Button>("btnLT").BackColor);
+			Assert.AreEqual(Color.LightGray, Get<Button>("btnMM").BackColor);
 		}
 
 		[Test]
