@@ -47,12 +47,12 @@ namespace SpeechTimer
 			// 
 			this.lblContent.Location = new System.Drawing.Point(12, 12);
 			this.lblContent.Name = "lblContent";
-			this.lblContent.Size = new System.Drawing.Size(296, 60);
+			this.lblContent.Size = new System.Drawing.Size(296, 80);
 			// 
 			// btnOk
 			// 
 			this.btnOk.DialogResult = System.Windows.Forms.DialogResult.OK;
-			this.btnOk.Location = new System.Drawing.Point(122, 80);
+			this.btnOk.Location = new System.Drawing.Point(122, 100);
 			this.btnOk.Name = "btnOk";
 			this.btnOk.Size = new System.Drawing.Size(75, 23);
 			this.btnOk.Text = "OK";
@@ -60,7 +60,7 @@ namespace SpeechTimer
 			// FormTip
 			// 
 			this.AcceptButton = this.btnOk;
-			this.ClientSize = new System.Drawing.Size(320, 115);
+			this.ClientSize = new System.Drawing.Size(320, 135);
 			this.Controls.Add(this.btnOk);
 			this.Controls.Add(this.lblContent);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;

@@ -127,6 +127,18 @@ namespace SpeechTimer.Tests
 		}
 
 		[Test]
+		public void TheTipFitsItsWholeText()
+		{
+			FormTip tip = new FormTip(0, "0");
+			tip.Show();
+			Control text = tip.Controls["lblContent"];
+			Control ok = tip.Controls["btnOk"];
+			Assert.LessOrEqual(text.GetPreferredSize(new Size(text.Width, 0)).Height, text.Height);
+			Assert.LessOrEqual(text.Bottom, ok.Top);
+			Assert.LessOrEqual(ok.Bottom, tip.ClientSize.Height);
+		}
+
+		[Test]
 		public void RegisterShowsTheMachineCodeAndSavesTheTypedCode()
 		{
 			Open();
