@@ -51,7 +51,7 @@ namespace SpeechTimer.Tests
 			Directory.Delete(_root, true);
 		}
 
-		private static void Copy(string from, string to)
+		protected static void Copy(string from, string to)
 		{
 			Directory.CreateDirectory(to);
 			foreach (string file in Directory.GetFiles(from))

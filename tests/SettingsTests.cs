@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -33,6 +34,34 @@ namespace SpeechTimer.Tests
 			Assert.IsFalse(Get<Button>("btnPanStop").Enabled);
 			Assert.IsFalse(Get<Button>("btnPanLoad").Enabled);
 			Assert.AreEqual(new Point(0, 0), Form.Location);
+		}
+
+		[Test]
+		public void TheProgramFindsItsDataFromAnyWorkingDirectory()
+		{
+			// The built program, laid out over the data and started from another folder, shows its ad page.
+			Copy(Path.Combine(Repo, "src/bin/Debug"), Path.Combine(Data, "bin/Debug"));
+			ProcessStartInfo start = new ProcessStartInfo("mono", Path.Combine(Data, "bin/Debug/SpeechTimer.exe"));
+			start.WorkingDirectory = Path.GetTempPath();
+			start.UseShellExecute = false;
+			start.RedirectStandardError = true;
+			Process program = Process.Start(start);
+			try
+			{
+				string line;
+				do
+				{
+					line = program.StandardError.ReadLine();
+				} while (line != null && !line.StartsWith("AxWebBrowser:"));
+				Assert.AreEqual("AxWebBrowser: " + Path.Combine(Data, "ads/adObbeRio-CHS.htm"), line);
+			}
+			finally
+			{
+				if (!program.HasExited)
+				{
+					program.Kill();
+				}
+			}
 		}
 
 		[Test]
