@@ -476,12 +476,12 @@ namespace SpeechTimer
 		/// <summary>
 		/// Accepts one or two characters. A two-character value may have a single space on either
 		/// side of one digit. The numeric value must be 0..59, and this bound applies to hours too.
-		/// An empty string is rejected.
+		/// An empty string, or one of three or more characters, is rejected.
 		/// </summary>
 		private bool isTimeNumber(string inputString)
 		{
 			int result = 0;
-			if (inputString.Length == 0)
+			if (inputString.Length == 0 || inputString.Length > 2)
 			{
 				return false;
 			}

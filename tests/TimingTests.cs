@@ -132,7 +132,7 @@ namespace SpeechTimer.Tests
 			{
 				Assert.IsTrue((bool)Call("isTimeNumber", good), good);
 			}
-			foreach (string bad in new string[] { "", "60", "x", "5x", "  " })
+			foreach (string bad in new string[] { "", "60", "x", "5x", "  ", "100", "abc" })
 			{
 				Assert.IsFalse((bool)Call("isTimeNumber", bad), bad);
 			}
