@@ -689,7 +689,7 @@ namespace SpeechTimer
 
             //取数据库链接地址
             WebClient wc = new WebClient();
-            wc.DownloadFile("http://www.vendor-site.example/updatePatch/versionConn.xml", "versionConn.xml");
+            wc.DownloadFile("https://www.vendor-site.example/updatePatch/versionConn.xml", "versionConn.xml");
             DataSet ds = new DataSet();
             ds.ReadXml("versionConn.xml");
             _connStr = ds.Tables[0].Rows[0][0].ToString();
@@ -749,6 +749,18 @@ namespace SpeechTimer
 
             String url = "";
             object loc = null;
+            // The browser control belongs to the form's thread: each address is handed to it
+            // there, unless the form has closed meanwhile.
+            MethodInvoker navigate = delegate
+            {
+                try
+                {
+                    this.BeginInvoke((MethodInvoker)delegate { this.axWebBrowser.Navigate(url, ref loc, ref loc, ref loc, ref loc); });
+                }
+                catch (InvalidOperationException)
+                {
+                }
+            };
             if (ret)
             {
                 int bannerNum = (new Random()).Next(0, 1000) % 5;
@@ -798,8 +810,16 @@ namespace SpeechTimer
 
                 }
 
-                this.axWebBrowser.Navigate(url, ref loc, ref loc, ref loc, ref loc);
-                uploadUserInfo();
+                navigate();
+                try
+                {
+                    uploadUserInfo();
+                }
+                catch
+                {
+                    // The usage statistics are best effort: a failed download or database
+                    // command must not end the program from this thread-pool thread.
+                }
             }
             else
             {
@@ -812,7 +832,7 @@ namespace SpeechTimer
                     url = Path.GetFullPath("../../ads/adObbeRio.htm");
 
                 }
-                this.axWebBrowser.Navigate(url, ref loc, ref loc, ref loc, ref loc);
+                navigate();
             }
         }
 
@@ -824,7 +844,12 @@ namespace SpeechTimer
                 System.Diagnostics.Process.Start("IExplore.exe", e.uRL.ToString());
 
             }
-            this.lastUrl = e.uRL.ToString();
+            else
+            {
+                // An address opened in the browser is not kept, so NavigateComplete2 sees it
+                // differ from the ad's and goes back to the ad.
+                this.lastUrl = e.uRL.ToString();
+            }
             
         }
         

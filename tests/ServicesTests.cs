@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -43,12 +44,39 @@ namespace SpeechTimer.Tests
 			string ad = Path.Combine(Data, "ads/adObbeRio-CHS.htm");
 			Assert.IsTrue(Get<bool>("adsLoaded"));
 			Assert.AreEqual(ad, Get<string>("lastUrl"));
-			// A link followed inside the loaded ad also opens in the browser.
+			// A link followed inside the loaded ad opens in the browser, and the strip goes back to the ad.
 			object none = null;
 			string opened = Stderr(() => Get<AxSHDocVw.AxWebBrowser>("axWebBrowser").Navigate("http://www.vendor-site.example/offer.htm",
 				ref none, ref none, ref none, ref none), "IExplore.exe");
 			StringAssert.Contains("IExplore.exe http://www.vendor-site.example/offer.htm", opened);
-			Assert.AreEqual("http://www.vendor-site.example/offer.htm", Get<string>("lastUrl"));
+			StringAssert.Contains("AxWebBrowser: " + ad, opened);
+			Assert.AreEqual(ad, Get<string>("lastUrl"));
+			Assert.IsTrue(Get<bool>("adsLoaded"));
+		}
+
+		private static bool Online()
+		{
+			return true;
+		}
+
+		[Test]
+		public void OnlineTheAdStripShowsAVendorAdAndAFailedUploadEndsNothing()
+		{
+			Open();
+			Set("adsLoaded", false);
+			// The connection test as loadAds runs it, here answering that the network is there; the
+			// statistics upload then fails, as no server answers.
+			Type test = typeof(Form1).GetNestedType("DeleTestConnection", BindingFlags.NonPublic);
+			Delegate online = Delegate.CreateDelegate(test, typeof(ServicesTests).GetMethod("Online", BindingFlags.Static | BindingFlags.NonPublic));
+			IAsyncResult result = (IAsyncResult)test.GetMethod("BeginInvoke").Invoke(online, new object[] { null, null });
+			result.AsyncWaitHandle.WaitOne();
+			Call("ACTest", result);
+			for (int i = 0; i < 100 && !Get<bool>("adsLoaded"); i++)
+			{
+				Pump(20);
+			}
+			StringAssert.IsMatch("^http://www.vendor-site.example/ads/timer/ad[1-5]-CHS.htm$", Get<string>("lastUrl"));
+			Assert.AreEqual("False", Setting("userInfoUploaded"));
 		}
 
 		[Test]
