@@ -756,7 +756,13 @@ namespace SpeechTimer
 			{
 				txtBack.Text = openFileDialog.FileName;
 				// Only the preview shows the new image at this point. The path is kept in txtBack.
+				// The image it showed before is released.
+				Image lastPreview = lblPreviewTimer.Image;
 				lblPreviewTimer.Image = Image.FromFile(openFileDialog.FileName);
+				if (lastPreview != null)
+				{
+					lastPreview.Dispose();
+				}
 			}
 		}
 

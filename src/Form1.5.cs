@@ -26,13 +26,14 @@ namespace SpeechTimer
             try
             {
                 // The path is relative to the working directory. If reading fails, the message is
-                // shown but Tables[0] below still throws.
+                // shown and the preview stays as it was.
                 tempDs.ReadXml("../../skins.xml");
             }
             //1.1308
             catch (Exception emxl)
             {
                 System.Windows.Forms.MessageBox.Show(emxl.Message.ToString());
+                return;
             }
             //1.1304
             txtBack.Text = System.IO.Path.GetFullPath(tempDs.Tables[0].Rows[skinNo]["backGround"].ToString()); 

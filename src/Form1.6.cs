@@ -583,6 +583,7 @@ namespace SpeechTimer
             catch (Exception de)
             {
                 MessageBox.Show(de.Message.ToString());
+                return;
             }
 
             XmlDocument xDoc = new XmlDocument();

@@ -397,7 +397,13 @@ namespace SpeechTimer
 			int showMin = displayTime.Minutes;
 			int showSec = displayTime.Seconds;
 
+			// The last redraw's bitmap is released once the new one stands in its place.
+			Image lastBackground = this.BackgroundImage;
 			this.BackgroundImage = new System.Drawing.Bitmap(this.Width, this.Height);
+			if (lastBackground != null)
+			{
+				lastBackground.Dispose();
+			}
 			Graphics graphics = System.Drawing.Graphics.FromImage(this.BackgroundImage);
 
 
@@ -418,6 +424,7 @@ namespace SpeechTimer
 
 			graphics.TranslateTransform(-44, -25.5f);
 			graphics.DrawImage(imgTimerCover, 0, 0, imgTimerBack.Width, imgTimerBack.Height);
+			graphics.Dispose();
 
 			SetBits();
 		}
@@ -467,6 +474,7 @@ namespace SpeechTimer
 					}
 					Win32.ReleaseDC(IntPtr.Zero,screenDC);
 					Win32.DeleteDC(memDc);
+					bitmap.Dispose();
 				}
 			}
 		}

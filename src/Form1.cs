@@ -482,6 +482,12 @@ namespace SpeechTimer
 				{
 					components.Dispose();
 				}
+				// The silent-mode dial's bitmaps keep their files locked until they are disposed.
+				imgTimerBack.Dispose();
+				imgTimerMinFinger.Dispose();
+				imgTimerSecFinger.Dispose();
+				imgTimerCenterPoint.Dispose();
+				imgTimerCover.Dispose();
 			}
 			// Called last, so the base form releases its handle only after the child components
 			// are gone.
