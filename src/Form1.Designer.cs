@@ -448,7 +448,7 @@ namespace SpeechTimer
             this.ConfigurationToolStripMenuItem.BackgroundImage = null;
             this.ConfigurationToolStripMenuItem.Name = "ConfigurationToolStripMenuItem";
             this.ConfigurationToolStripMenuItem.ShortcutKeyDisplayString = null;
-            this.ConfigurationToolStripMenuItem.Click += new System.EventHandler(this.menuItem1_Click);
+            this.ConfigurationToolStripMenuItem.Click += new System.EventHandler(this.ConfigurationToolStripMenuItem_Click);
             // 
             // DisplayModeToolStripMenuItem1
             // 
@@ -725,7 +725,7 @@ namespace SpeechTimer
             this.RestoreDefaultToolStripMenuItem.BackgroundImage = null;
             this.RestoreDefaultToolStripMenuItem.Name = "RestoreDefaultToolStripMenuItem";
             this.RestoreDefaultToolStripMenuItem.ShortcutKeyDisplayString = null;
-            this.RestoreDefaultToolStripMenuItem.Click += new System.EventHandler(this.menuItem2_Click);
+            this.RestoreDefaultToolStripMenuItem.Click += new System.EventHandler(this.RestoreDefaultToolStripMenuItem_Click);
             // 
             // menuItem12
             // 
@@ -837,7 +837,7 @@ namespace SpeechTimer
             this.TestServiceToolStripMenuItem1.BackgroundImage = null;
             this.TestServiceToolStripMenuItem1.Name = "TestServiceToolStripMenuItem1";
             this.TestServiceToolStripMenuItem1.ShortcutKeyDisplayString = null;
-            this.TestServiceToolStripMenuItem1.Click += new System.EventHandler(this.中小软件测试服务ToolStripMenuItem_Click);
+            this.TestServiceToolStripMenuItem1.Click += new System.EventHandler(this.TestServiceToolStripMenuItem_Click);
             // 
             // menuItem17
             // 
@@ -1268,7 +1268,7 @@ namespace SpeechTimer
             this.btnPanConfigTimer.Font = null;
             this.btnPanConfigTimer.Name = "btnPanConfigTimer";
             this.toolTipBtns.SetToolTip(this.btnPanConfigTimer, resources.GetString("btnPanConfigTimer.ToolTip"));
-            this.btnPanConfigTimer.Click += new System.EventHandler(this.btnPanStart_Click);
+            this.btnPanConfigTimer.Click += new System.EventHandler(this.btnPanConfigTimer_Click);
             // 
             // contextMenu1
             // 
@@ -1611,7 +1611,7 @@ namespace SpeechTimer
             this.menuItem31.BackgroundImage = null;
             this.menuItem31.Name = "menuItem31";
             this.menuItem31.ShortcutKeyDisplayString = null;
-            this.menuItem31.Click += new System.EventHandler(this.menuItem1_Click);
+            this.menuItem31.Click += new System.EventHandler(this.ConfigurationToolStripMenuItem_Click);
             // 
             // menuItem32
             // 
@@ -1696,7 +1696,7 @@ namespace SpeechTimer
             this.TestServiceToolStripMenuItem.BackgroundImage = null;
             this.TestServiceToolStripMenuItem.Name = "TestServiceToolStripMenuItem";
             this.TestServiceToolStripMenuItem.ShortcutKeyDisplayString = null;
-            this.TestServiceToolStripMenuItem.Click += new System.EventHandler(this.中小软件测试服务ToolStripMenuItem_Click);
+            this.TestServiceToolStripMenuItem.Click += new System.EventHandler(this.TestServiceToolStripMenuItem_Click);
             // 
             // menuItem30
             // 
@@ -2029,7 +2029,7 @@ namespace SpeechTimer
             this.btnMusicRemind12.Font = null;
             this.btnMusicRemind12.Name = "btnMusicRemind12";
             this.toolTipBtns.SetToolTip(this.btnMusicRemind12, resources.GetString("btnMusicRemind12.ToolTip"));
-            this.btnMusicRemind12.Click += new System.EventHandler(this.btn30Music_Click);
+            this.btnMusicRemind12.Click += new System.EventHandler(this.btnMusicRemind12_Click);
             // 
             // lblMusic60
             // 
@@ -2108,7 +2108,7 @@ namespace SpeechTimer
             this.btnMusicRemind15.Font = null;
             this.btnMusicRemind15.Name = "btnMusicRemind15";
             this.toolTipBtns.SetToolTip(this.btnMusicRemind15, resources.GetString("btnMusicRemind15.ToolTip"));
-            this.btnMusicRemind15.Click += new System.EventHandler(this.btn0Music_Click);
+            this.btnMusicRemind15.Click += new System.EventHandler(this.btnMusicRemind15_Click);
             // 
             // cBoxRemind13
             // 
@@ -2139,7 +2139,7 @@ namespace SpeechTimer
             this.btnMusicRemind11.Font = null;
             this.btnMusicRemind11.Name = "btnMusicRemind11";
             this.toolTipBtns.SetToolTip(this.btnMusicRemind11, resources.GetString("btnMusicRemind11.ToolTip"));
-            this.btnMusicRemind11.Click += new System.EventHandler(this.btn60Browse_Click);
+            this.btnMusicRemind11.Click += new System.EventHandler(this.btnMusicRemind11_Click);
             // 
             // gbxConfigKeys
             // 
@@ -2345,7 +2345,7 @@ namespace SpeechTimer
             this.cbxTimeOutLockScreen.Font = null;
             this.cbxTimeOutLockScreen.Name = "cbxTimeOutLockScreen";
             this.toolTipBtns.SetToolTip(this.cbxTimeOutLockScreen, resources.GetString("cbxTimeOutLockScreen.ToolTip"));
-            this.cbxTimeOutLockScreen.CheckedChanged += new System.EventHandler(this.checkBox3_CheckedChanged);
+            this.cbxTimeOutLockScreen.CheckedChanged += new System.EventHandler(this.cbxTimeOutLockScreen_CheckedChanged);
             // 
             // label2
             // 

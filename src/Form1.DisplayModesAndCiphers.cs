@@ -331,7 +331,7 @@ namespace SpeechTimer
 				}
 				else
 				{
-					this.btnPanStart_Click(new object(), new EventArgs());
+					this.btnPanConfigTimer_Click(new object(), new EventArgs());
 				}
 			}
 		}

@@ -67,7 +67,7 @@ namespace SpeechTimer
             _settingTimeDisableOperation = true;
         }
 
-        private void btnPanStart_Click(object sender, EventArgs e)
+        private void btnPanConfigTimer_Click(object sender, EventArgs e)
         {
             clearScreen();
             this.TopMost = true;
@@ -922,7 +922,7 @@ namespace SpeechTimer
             }
         }
 
-        private void 中小软件测试服务ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void TestServiceToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (_currLang == "CHS")
             {

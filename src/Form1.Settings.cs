@@ -19,7 +19,7 @@ namespace SpeechTimer {
         /// Opens the settings pages and fills every control from the saved XML. A missing node
         /// throws on xNode.Value.
         /// </summary>
-        private void menuItem1_Click(object sender, System.EventArgs e) {
+        private void ConfigurationToolStripMenuItem_Click(object sender, System.EventArgs e) {
             displaySettingPages();
             XmlDocument xNav = new XmlDocument();
             // Settings are read from a path relative to the working directory. Every load and save
@@ -247,7 +247,7 @@ namespace SpeechTimer {
                     Convert.ToInt32(txtTimeOutLockSec.Text.ToString());
                 }
                 // This tests Enabled rather than Checked, which matches the flag that
-                // menuItem1_Click clears when spoken seconds are off.
+                // ConfigurationToolStripMenuItem_Click clears when spoken seconds are off.
                 if (txtConfigReadSec.Enabled) {
                     Convert.ToInt32(txtConfigReadSec.Text.ToString());
                 }
@@ -434,8 +434,9 @@ namespace SpeechTimer {
             int iTemp = 0;
 
             if (cBoxRemind11.Checked) {
-                // These weights must stay the same as the bit tests in menuItem1_Click. Reminders
-                // 1, 2 and 4 on give 8+4+1 = 13, which is saved as "1101".
+                // These weights must stay the same as the bit tests in
+                // ConfigurationToolStripMenuItem_Click. Reminders 1, 2 and 4 on give 8+4+1 = 13,
+                // which is saved as "1101".
                 iTemp += 8;
                 _remindPoint1Enabled = true;
             } else {
@@ -469,8 +470,8 @@ namespace SpeechTimer {
             xNode = xNav.SelectSingleNode("//settings/controlKeys/text()");
             xNode.Value = cKeys;
             // Only the first six characters become the key table, in this order: timing, load,
-            // pause, stop, increase, decrease. The order must match how menuItem1_Click fills the
-            // boxes from _operationKeys.
+            // pause, stop, increase, decrease. The order must match how
+            // ConfigurationToolStripMenuItem_Click fills the boxes from _operationKeys.
             _operationKeys = cKeys.ToCharArray(0, 6);
 
             xNode = xNav.SelectSingleNode("//settings/skin/text()");
@@ -553,7 +554,7 @@ namespace SpeechTimer {
         /// Writes the app.config defaults into Settings.xml, then applies them to the live timer.
         /// Reminders 3 and 4 are not reset in the file; they are only disabled in memory.
         /// </summary>
-        private void menuItem2_Click(object sender, System.EventArgs e)    //恢复默认设置
+        private void RestoreDefaultToolStripMenuItem_Click(object sender, System.EventArgs e)    //恢复默认设置
         {
             // An open settings session is cancelled first, so the pages do not show values that
             // are about to be overwritten.

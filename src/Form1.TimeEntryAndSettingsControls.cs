@@ -531,7 +531,7 @@ namespace SpeechTimer
 			return false;
 		}
 
-		private void btn60Browse_Click(object sender, EventArgs e)
+		private void btnMusicRemind11_Click(object sender, EventArgs e)
 		{
 			// Sound dialogs start in the music folder two levels above the working directory.
 			// RestoreDirectory puts the working directory back afterwards, which the relative
@@ -548,7 +548,7 @@ namespace SpeechTimer
 			}
 		}
 
-		private void btn30Music_Click(object sender, EventArgs e)
+		private void btnMusicRemind12_Click(object sender, EventArgs e)
 		{
 			OpenFileDialog openFileDialog = new OpenFileDialog();
 			DirectoryInfo directoryInfo = new DirectoryInfo("../../music/");
@@ -590,7 +590,7 @@ namespace SpeechTimer
 			}
 		}
 
-		private void btn0Music_Click(object sender, EventArgs e)
+		private void btnMusicRemind15_Click(object sender, EventArgs e)
 		{
 			OpenFileDialog openFileDialog = new OpenFileDialog();
 			DirectoryInfo directoryInfo = new DirectoryInfo("../../music/");
@@ -890,7 +890,7 @@ namespace SpeechTimer
 			}
 		}
 
-		private void checkBox3_CheckedChanged(object sender, EventArgs e)
+		private void cbxTimeOutLockScreen_CheckedChanged(object sender, EventArgs e)
 		{
 			if (cbxTimeOutLockScreen.Checked)
 			{

@@ -387,8 +387,9 @@ namespace SpeechTimer
         }
 
         /// <summary>
-        /// Reads Settings.xml the way menuItem1_Click and menuItem2_Click read and apply the same
-        /// nodes, then shows the timer, the user guide while displayUserGuide is True, and the ads.
+        /// Reads Settings.xml the way ConfigurationToolStripMenuItem_Click and
+        /// RestoreDefaultToolStripMenuItem_Click read and apply the same nodes, then shows the timer,
+        /// the user guide while displayUserGuide is True, and the ads.
         /// </summary>
         private void Form1_Load(object sender, System.EventArgs e)
         {
@@ -413,7 +414,8 @@ namespace SpeechTimer
 
             _operationKeys = xNav.SelectSingleNode("//settings/controlKeys/text()").Value.ToCharArray(0, 6);
 
-            // The same bits as menuItem1_Click: 8 is reminder 1, 4 reminder 2, 2 reminder 3, 1 reminder 4.
+            // The same bits as ConfigurationToolStripMenuItem_Click: 8 is reminder 1, 4 reminder 2,
+            // 2 reminder 3, 1 reminder 4.
             int setPoints = System.Convert.ToInt32(xNav.SelectSingleNode("//settings/timeSetPoint/text()").Value, 2);
             _remindPoint1Enabled = (setPoints & 8) != 0;
             _remindPoint2Enabled = (setPoints & 4) != 0;

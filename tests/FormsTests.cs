@@ -34,7 +34,7 @@ namespace SpeechTimer.Tests
 			SetSetting("timingDrag", "True");
 			Open();
 			Assert.AreEqual(new Point(200, 150), Drag());
-			Click("menuItem1_Click");
+			Click("ConfigurationToolStripMenuItem_Click");
 			Get<CheckBox>("cbxDragable").Checked = false;
 			Click("btnSetOk_Click");
 			Assert.AreEqual("False", Setting("timingDrag"));

@@ -68,7 +68,7 @@ namespace SpeechTimer.Tests
 		public void SettingsPageSavesAndReadsBackTheSame()
 		{
 			Open();
-			Click("menuItem1_Click");
+			Click("ConfigurationToolStripMenuItem_Click");
 			Assert.IsTrue(Get<GroupBox>("gBoxConfig").Visible);
 			Assert.AreEqual(new Size(795, 525), Form.Size);
 			Assert.AreEqual("2", Get<TextBox>("txtRemind1").Text);
@@ -94,7 +94,7 @@ namespace SpeechTimer.Tests
 			Assert.AreEqual(45, Get<int>("_remindPoint3"));
 			Assert.IsTrue(Get<bool>("_remindPoint3Enabled"));
 			// A second visit shows what was saved.
-			Click("menuItem1_Click");
+			Click("ConfigurationToolStripMenuItem_Click");
 			Assert.AreEqual("45", Get<TextBox>("txtRemind3Sec").Text);
 			Assert.IsTrue(Get<CheckBox>("cBoxRemind13").Checked);
 			Assert.AreEqual("X", Get<TextBox>("txtKeyStop").Text);
@@ -115,7 +115,7 @@ namespace SpeechTimer.Tests
 			cases[Res("mbxDuplicateKeys")] = () => Get<TextBox>("txtKeyPause").Text = "t";
 			foreach (KeyValuePair<string, Action> bad in cases)
 			{
-				Click("menuItem1_Click");
+				Click("ConfigurationToolStripMenuItem_Click");
 				bad.Value();
 				Assert.AreEqual(new string[] { bad.Key }, Dialogs(() => Click("btnSetOk_Click")).ToArray());
 				Assert.IsTrue(Get<GroupBox>("gBoxConfig").Visible, bad.Key);
@@ -152,7 +152,7 @@ namespace SpeechTimer.Tests
 		public void SettingsPageSkinIsPreviewedThenSavedWithOk()
 		{
 			Open();
-			Click("menuItem1_Click");
+			Click("ConfigurationToolStripMenuItem_Click");
 			ClickItem("menuItemSkins_Click", "menuItemSkin3");
 			Assert.AreEqual(Color.Yellow.ToArgb(), Get<Label>("lblPreviewTimer").ForeColor.ToArgb());
 			Assert.AreEqual("skin1", Setting("skin"));
@@ -166,7 +166,7 @@ namespace SpeechTimer.Tests
 		public void SettingsPageCancelKeepsTheSavedPositionAndSkin()
 		{
 			Open();
-			Click("menuItem1_Click");
+			Click("ConfigurationToolStripMenuItem_Click");
 			Click("btnMM_Click");
 			ClickItem("menuItemSkins_Click", "menuItemSkin3");
 			Click("btnSetCancel_Click");
@@ -174,7 +174,7 @@ namespace SpeechTimer.Tests
 			Bitmap menu = (Bitmap)Get<MenuStrip>("mainMenu1").BackgroundImage;
 			Assert.AreEqual(new Bitmap(Path.Combine(Data, "imgs/skin1/mainMenuBack.jpg")).GetPixel(2, 2), menu.GetPixel(2, 2));
 			// Reopened, the page marks only the saved position.
-			Click("menuItem1_Click");
+			Click("ConfigurationToolStripMenuItem_Click");
 			Assert.AreEqual(Color.DarkGray, Get<Button>("btnLT").BackColor);
 			Assert.AreEqual(Color.LightGray, Get<Button>("btnMM").BackColor);
 		}
@@ -200,7 +200,7 @@ namespace SpeechTimer.Tests
 			SetSetting("timeRemind1", "300");
 			SetSetting("fontsColor", "Lime");
 			Open();
-			Assert.AreEqual(new string[] { Res("restoreDefaultSucc") }, Dialogs(() => Click("menuItem2_Click")).ToArray());
+			Assert.AreEqual(new string[] { Res("restoreDefaultSucc") }, Dialogs(() => Click("RestoreDefaultToolStripMenuItem_Click")).ToArray());
 			Assert.AreEqual(ConfigurationManager.AppSettings["controlKeys"], Setting("controlKeys"));
 			Assert.AreEqual("skin1", Setting("skin"));
 			Assert.AreEqual("120", Setting("timeRemind1"));

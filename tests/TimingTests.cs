@@ -76,7 +76,7 @@ namespace SpeechTimer.Tests
 			// Leaving the settings page with OK, here in silent mode, gives the timer back.
 			Start("0", "05", "00");
 			ClickItem("slientModeToolStripMenuItem_Click", "ModeSlientToolStripMenuItem1");
-			Click("menuItem1_Click");
+			Click("ConfigurationToolStripMenuItem_Click");
 			Click("btnPanPause_Click");
 			Assert.IsTrue(Get<Timer>("timer1").Enabled);
 			Click("btnSetOk_Click");
