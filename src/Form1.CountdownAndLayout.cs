@@ -32,12 +32,12 @@ namespace SpeechTimer
             //1.1308
             catch (Exception emxl)
             {
-                System.Windows.Forms.MessageBox.Show(emxl.Message.ToString());
+                System.Windows.Forms.MessageBox.Show(emxl.Message);
                 return;
             }
             //1.1304
             txtBack.Text = System.IO.Path.GetFullPath(tempDs.Tables[0].Rows[skinNo]["backGround"].ToString()); 
-            lblPreviewTimer.Image = Image.FromFile(txtBack.Text.ToString());
+            lblPreviewTimer.Image = Image.FromFile(txtBack.Text);
                     
             //1.1304
             float ftsize = 21;
@@ -56,17 +56,17 @@ namespace SpeechTimer
 
             //1.1304
             lblBtnStyle.Text = System.IO.Path.GetFullPath(tempDs.Tables[0].Rows[skinNo]["controlPanBtns"].ToString());
-            btnPreviewInc.BackgroundImage = Image.FromFile(lblBtnStyle.Text.ToString() + "btnInc.jpg");
-            btnPreviewDesc.BackgroundImage = Image.FromFile(lblBtnStyle.Text.ToString() + "btnDesc.jpg");
-            btnPreviewLoad.BackgroundImage = Image.FromFile(lblBtnStyle.Text.ToString() + "btnLoad.jpg");
-            btnPreviewStop.BackgroundImage = Image.FromFile(lblBtnStyle.Text.ToString() + "btnStop.jpg");
-            btnPreviewPause.BackgroundImage = Image.FromFile(lblBtnStyle.Text.ToString() + "btnPause.jpg");
-            btnPreviewPlay.BackgroundImage = Image.FromFile(lblBtnStyle.Text.ToString() + "btnPlay.jpg");
-            btnPreviewHide.BackgroundImage = Image.FromFile(lblBtnStyle.Text.ToString() + "btnHide.jpg");
+            btnPreviewInc.BackgroundImage = Image.FromFile(lblBtnStyle.Text + "btnInc.jpg");
+            btnPreviewDesc.BackgroundImage = Image.FromFile(lblBtnStyle.Text + "btnDesc.jpg");
+            btnPreviewLoad.BackgroundImage = Image.FromFile(lblBtnStyle.Text + "btnLoad.jpg");
+            btnPreviewStop.BackgroundImage = Image.FromFile(lblBtnStyle.Text + "btnStop.jpg");
+            btnPreviewPause.BackgroundImage = Image.FromFile(lblBtnStyle.Text + "btnPause.jpg");
+            btnPreviewPlay.BackgroundImage = Image.FromFile(lblBtnStyle.Text + "btnPlay.jpg");
+            btnPreviewHide.BackgroundImage = Image.FromFile(lblBtnStyle.Text + "btnHide.jpg");
 
             //1.1304
             lblControlPanBack.Text = System.IO.Path.GetFullPath(tempDs.Tables[0].Rows[skinNo]["controlPanBack"].ToString());
-            panPreviewControl.BackgroundImage = Image.FromFile(lblControlPanBack.Text.ToString() + "controlPanBack.jpg");
+            panPreviewControl.BackgroundImage = Image.FromFile(lblControlPanBack.Text + "controlPanBack.jpg");
         }
 
         private void txtKeys_MouseDown(object sender, MouseEventArgs e)
@@ -236,7 +236,7 @@ namespace SpeechTimer
             if (timer1.Enabled == false)
             {
                 // Key 0 opens the time entry, and only while the timer is stopped.
-                if (sameKey(e.KeyChar, (char)_operationKeys[0]))
+                if (sameKey(e.KeyChar, _operationKeys[0]))
                 {
                     clearScreen();                                   
                     this.TopMost = true;                
@@ -246,7 +246,7 @@ namespace SpeechTimer
 
             if (!(setTime))
             {
-                if (sameKey(e.KeyChar, (char)_operationKeys[1]))
+                if (sameKey(e.KeyChar, _operationKeys[1]))
                 {
                     // A zero lastTimer means no earlier time is stored, so key 1 does nothing.
                     if (lastTimer != new TimeSpan(0, 0, 0))
@@ -271,7 +271,7 @@ namespace SpeechTimer
                     
                 }
 
-                if (sameKey(e.KeyChar, (char)_operationKeys[4]))
+                if (sameKey(e.KeyChar, _operationKeys[4]))
                 {
                     DataSet tempDs = new DataSet();
                     tempDs.ReadXml("../../Settings.xml");
@@ -502,7 +502,7 @@ namespace SpeechTimer
                         }
                     }                                       
                 }
-                else if (sameKey(e.KeyChar, (char)_operationKeys[5]))
+                else if (sameKey(e.KeyChar, _operationKeys[5]))
                 {
                     // Only allow dec when value is bigger than 1 min                
                     if (_localTimer > new TimeSpan(0, 1, 0))
@@ -520,7 +520,7 @@ namespace SpeechTimer
                         lblTimer.Text = Convert.ToString(_localTimer).Substring(1, 7);
                     }
                 }
-                else if (sameKey(e.KeyChar, (char)_operationKeys[2]))
+                else if (sameKey(e.KeyChar, _operationKeys[2]))
                 {
                     // Pause and resume only toggle while time is left. At zero, the timer stays
                     // stopped.
@@ -536,7 +536,7 @@ namespace SpeechTimer
                         }
                     }
                 }
-                else if (sameKey(e.KeyChar, (char)_operationKeys[3]))
+                else if (sameKey(e.KeyChar, _operationKeys[3]))
                 {
                     // Stop sets the time to zero, redraws, and disables the timing controls. The
                     // same state is reached when the time runs out.
@@ -1001,7 +1001,7 @@ namespace SpeechTimer
             // @1.25 added
             int screenWidth = SystemInformation.PrimaryMonitorSize.Width;
             int screenHeight = Screen.PrimaryScreen.WorkingArea.Height;
-            this.Location = new Point(Convert.ToInt32((screenWidth - 795)/2), Convert.ToInt32((screenHeight-525)/2));
+            this.Location = new Point((screenWidth - 795)/2, (screenHeight-525)/2);
 
             gBoxConfig.Visible = true;
             panControls.Visible = false;
@@ -1085,22 +1085,22 @@ namespace SpeechTimer
             // @1.16 The minSize and other adjustments changed
             // @1.1210
             this.Size = new Size(
-                Convert.ToInt32(Math.Max(this.Size.Width, 193)),
-                Convert.ToInt32(Math.Max(this.Size.Height - _timerAdsHeight, 0)) + _timerAdsHeight);
+                Math.Max(this.Size.Width, 193),
+                Math.Max(this.Size.Height - _timerAdsHeight, 0) + _timerAdsHeight);
             
             if (ModeCommonToolStripMenuItem.Checked)
             {                                              
                 // This centres the 80-pixel entry box in the space above the ads. With height 120
                 // and ads 20, y is (80 - 100) / 2 + 15 = 5.
-                gbxSet.Location = new Point(0, (Convert.ToInt32((80 - Size.Height + _timerAdsHeight)  / 2) + 15));
+                gbxSet.Location = new Point(0, (80 - Size.Height + _timerAdsHeight) / 2 + 15);
             }
             else if (ModeCompleteToolStripMenuItem.Checked)
             {                                                
-                gbxSet.Location = new Point(0, (Convert.ToInt32((80 - Size.Height + _timerAdsHeight) / 2) + 22 + _menuHeight));
+                gbxSet.Location = new Point(0, (80 - Size.Height + _timerAdsHeight) / 2 + 22 + _menuHeight);
             }
             else if (ModeSimpToolStripMenuItem.Checked)
             {                                               
-                gbxSet.Location = new Point(0, (Convert.ToInt32((80 - Size.Height + _timerAdsHeight) / 2) - 5));
+                gbxSet.Location = new Point(0, (80 - Size.Height + _timerAdsHeight) / 2 - 5);
             }
             else if (ModeSlientToolStripMenuItem1.Checked)
             {
@@ -1116,7 +1116,7 @@ namespace SpeechTimer
                 TransparencyKey = Color.FromArgb(13, 0, 0);
                 FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 
-                gbxSet.Location = new Point(0, (Convert.ToInt32((80 - Size.Height + _timerAdsHeight) / 2) + 15));
+                gbxSet.Location = new Point(0, (80 - Size.Height + _timerAdsHeight) / 2 + 15);
                 // In silent mode the entry box is placed 20 pixels higher than in common mode.
                 gbxSet.Location = new Point(gbxSet.Location.X, gbxSet.Location.Y - 20);
             }

@@ -410,10 +410,10 @@ namespace SpeechTimer
 			graphics.DrawImage(imgTimerBack, 0, 0, imgTimerBack.Width, imgTimerBack.Height);
 
 			graphics.TranslateTransform(44, 25.5f);
-			graphics.RotateTransform(360*(float)(showMin/60.0f));
+			graphics.RotateTransform(360*(showMin/60.0f));
 			graphics.DrawImage(imgTimerMinFinger, 
 				-imgTimerMinFinger.Width/2, -imgTimerMinFinger.Height/2, imgTimerMinFinger.Width, imgTimerMinFinger.Height);
-			graphics.RotateTransform(-360*(float)(showMin/60.0f));
+			graphics.RotateTransform(-360*(showMin/60.0f));
 			graphics.RotateTransform((showSec*(360/60)));
 			graphics.DrawImage(imgTimerSecFinger, 
 				-imgTimerSecFinger.Width/2, -imgTimerSecFinger.Height/2, imgTimerSecFinger.Width, imgTimerSecFinger.Height);

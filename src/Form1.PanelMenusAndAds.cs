@@ -582,7 +582,7 @@ namespace SpeechTimer
             }
             catch (Exception de)
             {
-                MessageBox.Show(de.Message.ToString());
+                MessageBox.Show(de.Message);
                 return;
             }
 
@@ -590,7 +590,7 @@ namespace SpeechTimer
             xDoc.Load("../../Settings.xml");
             XmlNode transparencyNode = xDoc.SelectSingleNode("//settings/timerBack/text()");
             transparencyNode.Value = Path.GetFullPath(skins.Tables[0].Rows[menuInt]["backGround"].ToString());
-            this.lblTimer.Image = Image.FromFile(transparencyNode.Value.ToString(), true);
+            this.lblTimer.Image = Image.FromFile(transparencyNode.Value, true);
 
             float fSize = 21;
             string fName = "Arial";
@@ -618,28 +618,28 @@ namespace SpeechTimer
 
             transparencyNode = xDoc.SelectSingleNode("//settings/timerBackColor/text()");
             transparencyNode.Value = skins.Tables[0].Rows[menuInt]["timerBackColor"].ToString();
-            _backColor = Color.FromArgb(Convert.ToInt32(transparencyNode.Value.ToString(), 16));
+            _backColor = Color.FromArgb(Convert.ToInt32(transparencyNode.Value, 16));
 
             transparencyNode = xDoc.SelectSingleNode("//settings/skin/text()");
             transparencyNode.Value = "skin" + Convert.ToString(menuInt + 1);
-            setMainMenuSkin(transparencyNode.Value.ToString());
+            setMainMenuSkin(transparencyNode.Value);
 
             transparencyNode = xDoc.SelectSingleNode("//settings/controlPanBack/text()");
             transparencyNode.Value = (Path.GetFullPath(skins.Tables[0].Rows[menuInt]["controlPanBack"].ToString())) + "controlPanBack.jpg";
-            this.panControls.BackgroundImage = Image.FromFile(transparencyNode.Value.ToString());
+            this.panControls.BackgroundImage = Image.FromFile(transparencyNode.Value);
             this.mainMenu1.BackgroundImage = Image.FromFile(Path.GetFullPath(skins.Tables[0].Rows[menuInt]["controlPanBack"].ToString()) + "mainMenuBack.jpg");
 
             String mypanPath = Path.GetFullPath(skins.Tables[0].Rows[menuInt]["controlPanBtns"].ToString());
             transparencyNode = xDoc.SelectSingleNode("//settings/controlPanBtns/text()");
-            transparencyNode.Value = mypanPath.ToString();
+            transparencyNode.Value = mypanPath;
 
-            this.btnPanInc.BackgroundImage = Image.FromFile(mypanPath.ToString() + "btnInc.jpg");
-            this.btnPanDesc.BackgroundImage = Image.FromFile(mypanPath.ToString() + "btnDesc.jpg");
-            this.btnPanLoad.BackgroundImage = Image.FromFile(mypanPath.ToString() + "btnLoad.jpg");
-            this.btnPanStop.BackgroundImage = Image.FromFile(mypanPath.ToString() + "btnStop.jpg");
-            this.btnPanStart.BackgroundImage = Image.FromFile(mypanPath.ToString() + "btnPause.jpg");
-            this.btnPanConfigTimer.BackgroundImage = Image.FromFile(mypanPath.ToString() + "btnPlay.jpg");
-            this.btnPanHide.BackgroundImage = Image.FromFile(mypanPath.ToString() + "btnHide.jpg");
+            this.btnPanInc.BackgroundImage = Image.FromFile(mypanPath + "btnInc.jpg");
+            this.btnPanDesc.BackgroundImage = Image.FromFile(mypanPath + "btnDesc.jpg");
+            this.btnPanLoad.BackgroundImage = Image.FromFile(mypanPath + "btnLoad.jpg");
+            this.btnPanStop.BackgroundImage = Image.FromFile(mypanPath + "btnStop.jpg");
+            this.btnPanStart.BackgroundImage = Image.FromFile(mypanPath + "btnPause.jpg");
+            this.btnPanConfigTimer.BackgroundImage = Image.FromFile(mypanPath + "btnPlay.jpg");
+            this.btnPanHide.BackgroundImage = Image.FromFile(mypanPath + "btnHide.jpg");
 
             xDoc.Save("../../Settings.xml");
             displayTimer(false);
@@ -680,13 +680,13 @@ namespace SpeechTimer
             xDoc.Load("../../Settings.xml");
             XmlNode transparencyNode = xDoc.SelectSingleNode("//settings/userInfoUploaded/text()");
 
-            if (Convert.ToBoolean(transparencyNode.Value.ToString()))
+            if (Convert.ToBoolean(transparencyNode.Value))
             {
                 return;
             }
 
             //再取需要上传的字段值
-            String location = xDoc.SelectSingleNode("//settings/location/text()").Value.ToString();
+            String location = xDoc.SelectSingleNode("//settings/location/text()").Value;
 
             //取数据库链接地址
             WebClient wc = new WebClient();

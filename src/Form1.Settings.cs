@@ -28,9 +28,9 @@ namespace SpeechTimer {
 
             XmlNode xNode;
             xNode = xNav.SelectSingleNode("//settings/screenPos/text()");
-            _timerPos = xNode.Value.ToString();
+            _timerPos = xNode.Value;
             restorePosBut();
-            switch (xNode.Value.ToString()) {
+            switch (xNode.Value) {
                 case "LT":
                     btnLT.FlatStyle = FlatStyle.Popup;
                     btnLT.BackColor = Color.DarkGray;
@@ -72,22 +72,22 @@ namespace SpeechTimer {
             xNode = xNav.SelectSingleNode("//settings/timerBack/text()");
             // Relative paths in the file are resolved against the current directory, so the boxes
             // always show absolute paths.
-            txtBack.Text = Path.GetFullPath(xNode.Value.ToString());
-            lblPreviewTimer.Image = Image.FromFile(txtBack.Text.ToString());
+            txtBack.Text = Path.GetFullPath(xNode.Value);
+            lblPreviewTimer.Image = Image.FromFile(txtBack.Text);
             xNode = xNav.SelectSingleNode("//settings/timerBackColor/text()");
             // The colour is stored as a hex ARGB integer. For example "ff000000" is read as
             // -16777216 and gives opaque black. btnSetOk_Click writes this value with
             // Convert.ToString(..., 16).
-            lblPreviewTimer.BackColor = Color.FromArgb(Convert.ToInt32(xNode.Value.ToString(), 16));
+            lblPreviewTimer.BackColor = Color.FromArgb(Convert.ToInt32(xNode.Value, 16));
 
             xNode = xNav.SelectSingleNode("//settings/timerTransparency/text()");
-            lblTransparent.Text = xNode.Value.ToString() + "%";
+            lblTransparent.Text = xNode.Value + "%";
             // The file stores a percentage and the track bar works in tens. "80" puts the bar at
             // 8, and the label shows "80%".
             trackBarTransparent.Value = Convert.ToInt32(xNode.Value) / 10;
 
             xNode = xNav.SelectSingleNode("//settings/timeSetPoint/text()");
-            string bin_str = xNode.Value.ToString();
+            string bin_str = xNode.Value;
             int iTemp = Convert.ToInt32(bin_str, 2);
 
             // timeSetPoint is a binary string, one bit per reminder: 8 is reminder 1, 4 is
@@ -128,55 +128,55 @@ namespace SpeechTimer {
             }
 
             xNode = xNav.SelectSingleNode("//settings/remindMusic1/text()");
-            txtRemindMusic1.Text = Path.GetFullPath(xNode.Value.ToString());
+            txtRemindMusic1.Text = Path.GetFullPath(xNode.Value);
             xNode = xNav.SelectSingleNode("//settings/remindMusic2/text()");
-            txtRemindMusic2.Text = Path.GetFullPath(xNode.Value.ToString());
+            txtRemindMusic2.Text = Path.GetFullPath(xNode.Value);
             xNode = xNav.SelectSingleNode("//settings/remindMusic3/text()");
-            txtRemindMusic3.Text = Path.GetFullPath(xNode.Value.ToString());
+            txtRemindMusic3.Text = Path.GetFullPath(xNode.Value);
             xNode = xNav.SelectSingleNode("//settings/remindMusic4/text()");
-            txtRemindMusic4.Text = Path.GetFullPath(xNode.Value.ToString());
+            txtRemindMusic4.Text = Path.GetFullPath(xNode.Value);
             xNode = xNav.SelectSingleNode("//settings/remindMusicOn/text()");
-            txtMusic0.Text = Path.GetFullPath(xNode.Value.ToString());
+            txtMusic0.Text = Path.GetFullPath(xNode.Value);
 
             int timeTemp = 0;
             xNode = xNav.SelectSingleNode("//settings/timeRemind1/text()");
-            timeTemp = Convert.ToInt32(xNode.Value.ToString());
+            timeTemp = Convert.ToInt32(xNode.Value);
             // Reminder times are stored as total seconds and shown as minutes plus seconds. For
             // example 125 shows as 2 and 5.
-            txtRemind1.Text = Convert.ToInt32(timeTemp / 60).ToString();
+            txtRemind1.Text = (timeTemp / 60).ToString();
             txtRemind1Sec.Text = (timeTemp % 60).ToString();
 
             xNode = xNav.SelectSingleNode("//settings/timeRemind2/text()");
-            timeTemp = Convert.ToInt32(xNode.Value.ToString());
-            txtRemind2.Text = Convert.ToInt32(timeTemp / 60).ToString();
+            timeTemp = Convert.ToInt32(xNode.Value);
+            txtRemind2.Text = (timeTemp / 60).ToString();
             txtRemind2Sec.Text = (timeTemp % 60).ToString();
 
             xNode = xNav.SelectSingleNode("//settings/timeRemind3/text()");
-            timeTemp = Convert.ToInt32(xNode.Value.ToString());
-            txtRemind3.Text = Convert.ToInt32(timeTemp / 60).ToString();
+            timeTemp = Convert.ToInt32(xNode.Value);
+            txtRemind3.Text = (timeTemp / 60).ToString();
             txtRemind3Sec.Text = (timeTemp % 60).ToString();
 
             xNode = xNav.SelectSingleNode("//settings/timeRemind4/text()");
-            timeTemp = Convert.ToInt32(xNode.Value.ToString());
-            txtRemind4.Text = Convert.ToInt32(timeTemp / 60).ToString();
+            timeTemp = Convert.ToInt32(xNode.Value);
+            txtRemind4.Text = (timeTemp / 60).ToString();
             txtRemind4Sec.Text = (timeTemp % 60).ToString();
 
             lblPreviewTimer.Font = lblTimer.Font;
             lblPreviewTimer.ForeColor = lblTimer.ForeColor;
 
             xNode = xNav.SelectSingleNode("//settings/controlPanBack/text()");
-            panPreviewControl.BackgroundImage = Image.FromFile(Path.GetFullPath(xNode.Value.ToString()));
+            panPreviewControl.BackgroundImage = Image.FromFile(Path.GetFullPath(xNode.Value));
 
             xNode = xNav.SelectSingleNode("//settings/controlPanBtns/text()");
             // controlPanBtns holds a folder path. Each button image is that path plus a fixed file
             // name, so the folder must end with a separator.
-            btnPreviewInc.BackgroundImage = Image.FromFile(Path.GetFullPath(xNode.Value.ToString()) + "btnInc.jpg");
-            btnPreviewDesc.BackgroundImage = Image.FromFile(Path.GetFullPath(xNode.Value.ToString()) + "btnDesc.jpg");
-            btnPreviewLoad.BackgroundImage = Image.FromFile(Path.GetFullPath(xNode.Value.ToString()) + "btnLoad.jpg");
-            btnPreviewStop.BackgroundImage = Image.FromFile(Path.GetFullPath(xNode.Value.ToString()) + "btnStop.jpg");
-            btnPreviewPause.BackgroundImage = Image.FromFile(Path.GetFullPath(xNode.Value.ToString()) + "btnPause.jpg");
-            btnPreviewPlay.BackgroundImage = Image.FromFile(Path.GetFullPath(xNode.Value.ToString()) + "btnPlay.jpg");
-            btnPreviewHide.BackgroundImage = Image.FromFile(Path.GetFullPath(xNode.Value.ToString()) + "btnHide.jpg");
+            btnPreviewInc.BackgroundImage = Image.FromFile(Path.GetFullPath(xNode.Value) + "btnInc.jpg");
+            btnPreviewDesc.BackgroundImage = Image.FromFile(Path.GetFullPath(xNode.Value) + "btnDesc.jpg");
+            btnPreviewLoad.BackgroundImage = Image.FromFile(Path.GetFullPath(xNode.Value) + "btnLoad.jpg");
+            btnPreviewStop.BackgroundImage = Image.FromFile(Path.GetFullPath(xNode.Value) + "btnStop.jpg");
+            btnPreviewPause.BackgroundImage = Image.FromFile(Path.GetFullPath(xNode.Value) + "btnPause.jpg");
+            btnPreviewPlay.BackgroundImage = Image.FromFile(Path.GetFullPath(xNode.Value) + "btnPlay.jpg");
+            btnPreviewHide.BackgroundImage = Image.FromFile(Path.GetFullPath(xNode.Value) + "btnHide.jpg");
 
             txtKeyTiming.Text = _operationKeys[0].ToString();
             txtKeyLoad.Text = _operationKeys[1].ToString();
@@ -200,10 +200,10 @@ namespace SpeechTimer {
 
 
             xNode = xNav.SelectSingleNode("//settings/skin/text()");
-            _configSkin = xNode.Value.ToString();
+            _configSkin = xNode.Value;
 
             xNode = xNav.SelectSingleNode("//settings/timingDrag/text()");
-            cbxDragable.Checked = Convert.ToBoolean(xNode.Value.ToString());
+            cbxDragable.Checked = Convert.ToBoolean(xNode.Value);
 
             cbxTimeOutLockScreen.Checked = _timeOutLockScreen;
 
@@ -227,29 +227,29 @@ namespace SpeechTimer {
                 // These conversions only check that the text parses. The results are thrown away.
                 // A bad number in any enabled field lands in the catch, and nothing is saved.
                 if (cBoxRemind11.Checked) {
-                    Convert.ToInt32(txtRemind1.Text.ToString());
-                    Convert.ToInt32(txtRemind1Sec.Text.ToString());
+                    Convert.ToInt32(txtRemind1.Text);
+                    Convert.ToInt32(txtRemind1Sec.Text);
                 }
                 if (cBoxRemind12.Checked) {
-                    Convert.ToInt32(txtRemind2.Text.ToString());
-                    Convert.ToInt32(txtRemind2Sec.Text.ToString());
+                    Convert.ToInt32(txtRemind2.Text);
+                    Convert.ToInt32(txtRemind2Sec.Text);
                 }
                 if (cBoxRemind13.Checked) {
-                    Convert.ToInt32(txtRemind3.Text.ToString());
-                    Convert.ToInt32(txtRemind3Sec.Text.ToString());
+                    Convert.ToInt32(txtRemind3.Text);
+                    Convert.ToInt32(txtRemind3Sec.Text);
                 }
                 if (cBoxRemind14.Checked) {
-                    Convert.ToInt32(txtRemind4.Text.ToString());
-                    Convert.ToInt32(txtRemind4Sec.Text.ToString());
+                    Convert.ToInt32(txtRemind4.Text);
+                    Convert.ToInt32(txtRemind4Sec.Text);
                 }
                 //判断锁屏长度设置值是否合理
                 if (cbxTimeOutLockScreen.Checked) {
-                    Convert.ToInt32(txtTimeOutLockSec.Text.ToString());
+                    Convert.ToInt32(txtTimeOutLockSec.Text);
                 }
                 // This tests Enabled rather than Checked, which matches the flag that
                 // ConfigurationToolStripMenuItem_Click clears when spoken seconds are off.
                 if (txtConfigReadSec.Enabled) {
-                    Convert.ToInt32(txtConfigReadSec.Text.ToString());
+                    Convert.ToInt32(txtConfigReadSec.Text);
                 }
             } catch {
                 MessageBox.Show(Properties.Resources.tipConfigError);
@@ -258,7 +258,7 @@ namespace SpeechTimer {
 
             //判断锁屏长度设置值是否合理
             if (cbxTimeOutLockScreen.Checked) {
-                int tempTimeOutSecond = Convert.ToInt32(txtTimeOutLockSec.Text.ToString());
+                int tempTimeOutSecond = Convert.ToInt32(txtTimeOutLockSec.Text);
                 // The lock length is only accepted within 1 to 30 seconds. Anything outside that
                 // range stops the save before the XML is touched.
                 if (tempTimeOutSecond < 1 || tempTimeOutSecond > 30) {
@@ -269,15 +269,15 @@ namespace SpeechTimer {
 
             //如果语音播报功能打开，检查设置的数字是否合法
             if (cbxConfigReadSec.Checked) {
-                int tempSecond = Convert.ToInt32(txtConfigReadSec.Text.ToString());
+                int tempSecond = Convert.ToInt32(txtConfigReadSec.Text);
                 if (tempSecond < 1) {
                     MessageBox.Show(Properties.Resources.mbxReadSecRange);
                     return;
                 }
             }
 
-            string cKeys = txtKeyTiming.Text.ToString() + txtKeyLoad.Text.ToString()
-                        + txtKeyPause.Text.ToString() + txtKeyStop.Text.ToString() + txtKeyInc.Text.ToString() + txtKeyDesc.Text.ToString();
+            string cKeys = txtKeyTiming.Text + txtKeyLoad.Text
+                        + txtKeyPause.Text + txtKeyStop.Text + txtKeyInc.Text + txtKeyDesc.Text;
             // Each of the six key boxes must add at least one character. A total under 6 means at
             // least one box is empty.
             if (cKeys.Length < 6) {
@@ -299,51 +299,51 @@ namespace SpeechTimer {
 
             // An empty path box, or an unchecked reminder, leaves both the stored sound and the
             // in-memory sound as they were.
-            if (txtRemindMusic1.Text.ToString() != "") {
+            if (txtRemindMusic1.Text != "") {
                 if (cBoxRemind11.Checked) {
                     xNode = xNav.SelectSingleNode("//settings/remindMusic1/text()");
-                    xNode.Value = txtRemindMusic1.Text.ToString();
-                    _remindPoint1Music = xNode.Value.ToString();
+                    xNode.Value = txtRemindMusic1.Text;
+                    _remindPoint1Music = xNode.Value;
                 }
             }
 
-            if (txtRemindMusic2.Text.ToString() != "") {
+            if (txtRemindMusic2.Text != "") {
                 if (cBoxRemind12.Checked) {
                     xNode = xNav.SelectSingleNode("//settings/remindMusic2/text()");
-                    xNode.Value = txtRemindMusic2.Text.ToString();
-                    _remindPoint2Music = xNode.Value.ToString();
+                    xNode.Value = txtRemindMusic2.Text;
+                    _remindPoint2Music = xNode.Value;
                 }
             }
 
-            if (txtRemindMusic3.Text.ToString() != "") {
+            if (txtRemindMusic3.Text != "") {
                 if (cBoxRemind13.Checked) {
                     xNode = xNav.SelectSingleNode("//settings/remindMusic3/text()");
-                    xNode.Value = txtRemindMusic3.Text.ToString();
-                    _remindPoint3Music = xNode.Value.ToString();
+                    xNode.Value = txtRemindMusic3.Text;
+                    _remindPoint3Music = xNode.Value;
                 }
             }
 
-            if (txtRemindMusic4.Text.ToString() != "") {
+            if (txtRemindMusic4.Text != "") {
                 if (cBoxRemind14.Checked) {
                     xNode = xNav.SelectSingleNode("//settings/remindMusic4/text()");
-                    xNode.Value = txtRemindMusic4.Text.ToString();
-                    _remindPoint4Music = xNode.Value.ToString();
+                    xNode.Value = txtRemindMusic4.Text;
+                    _remindPoint4Music = xNode.Value;
                 }
             }
 
-            if (txtMusic0.Text.ToString() != "") {
+            if (txtMusic0.Text != "") {
                 xNode = xNav.SelectSingleNode("//settings/remindMusicOn/text()");
-                xNode.Value = txtMusic0.Text.ToString();
-                _remindPointOnMusic = xNode.Value.ToString();
+                xNode.Value = txtMusic0.Text;
+                _remindPointOnMusic = xNode.Value;
             }
 
-            if (txtBack.Text.ToString() != "") {
+            if (txtBack.Text != "") {
                 xNode = xNav.SelectSingleNode("//settings/timerBack/text()");
-                xNode.Value = txtBack.Text.ToString();
+                xNode.Value = txtBack.Text;
             }
 
             xNode = xNav.SelectSingleNode("//settings/fontsName/text()");
-            xNode.Value = lblPreviewTimer.Font.Name.ToString();
+            xNode.Value = lblPreviewTimer.Font.Name;
 
             xNode = xNav.SelectSingleNode("//settings/fontsSize/text()");
             xNode.Value = lblPreviewTimer.Font.Size.ToString();
@@ -352,12 +352,12 @@ namespace SpeechTimer {
             xNode.Value = ((int)lblPreviewTimer.Font.Style).ToString();
 
             xNode = xNav.SelectSingleNode("//settings/fontsColor/text()");
-            xNode.Value = lblPreviewTimer.ForeColor.Name.ToString();
+            xNode.Value = lblPreviewTimer.ForeColor.Name;
 
             xNode = xNav.SelectSingleNode("//settings/screenPos/text()");
             // The old position is compared before it is overwritten, so that displayTimer knows
             // whether to move the window.
-            if (xNode.Value.ToString() == _timerPos) {
+            if (xNode.Value == _timerPos) {
                 bPosChanged = false;
             } else {
                 bPosChanged = true;
@@ -375,58 +375,58 @@ namespace SpeechTimer {
 
             // "null" is the marker for "no new control-panel skin chosen". btnSetCancel_Click puts
             // it back, so a later OK does not reapply a choice that was cancelled.
-            if (lblControlPanBack.Text.ToString() != "null") {
+            if (lblControlPanBack.Text != "null") {
                 xNode = xNav.SelectSingleNode("//settings/controlPanBack/text()");
                 // The label holds a folder path that ends in a separator. The fixed file name is
                 // added to it here.
-                xNode.Value = lblControlPanBack.Text.ToString() + "controlPanBack.jpg";
-                panControls.BackgroundImage = Image.FromFile(Path.GetFullPath(lblControlPanBack.Text.ToString() + "controlPanBack.jpg"));
+                xNode.Value = lblControlPanBack.Text + "controlPanBack.jpg";
+                panControls.BackgroundImage = Image.FromFile(Path.GetFullPath(lblControlPanBack.Text + "controlPanBack.jpg"));
             }
 
-            if (lblBtnStyle.Text.ToString() != "null") {
+            if (lblBtnStyle.Text != "null") {
                 xNode = xNav.SelectSingleNode("//settings/controlPanBtns/text()");
-                xNode.Value = lblBtnStyle.Text.ToString();
-                btnPanInc.BackgroundImage = Image.FromFile(lblBtnStyle.Text.ToString() + "btnInc.jpg");
-                btnPanDesc.BackgroundImage = Image.FromFile(lblBtnStyle.Text.ToString() + "btnDesc.jpg");
-                btnPanLoad.BackgroundImage = Image.FromFile(lblBtnStyle.Text.ToString() + "btnLoad.jpg");
-                btnPanStop.BackgroundImage = Image.FromFile(lblBtnStyle.Text.ToString() + "btnStop.jpg");
-                btnPanStart.BackgroundImage = Image.FromFile(lblBtnStyle.Text.ToString() + "btnPause.jpg");
-                btnPanConfigTimer.BackgroundImage = Image.FromFile(lblBtnStyle.Text.ToString() + "btnPlay.jpg");
-                btnPanHide.BackgroundImage = Image.FromFile(lblBtnStyle.Text.ToString() + "btnHide.jpg");
+                xNode.Value = lblBtnStyle.Text;
+                btnPanInc.BackgroundImage = Image.FromFile(lblBtnStyle.Text + "btnInc.jpg");
+                btnPanDesc.BackgroundImage = Image.FromFile(lblBtnStyle.Text + "btnDesc.jpg");
+                btnPanLoad.BackgroundImage = Image.FromFile(lblBtnStyle.Text + "btnLoad.jpg");
+                btnPanStop.BackgroundImage = Image.FromFile(lblBtnStyle.Text + "btnStop.jpg");
+                btnPanStart.BackgroundImage = Image.FromFile(lblBtnStyle.Text + "btnPause.jpg");
+                btnPanConfigTimer.BackgroundImage = Image.FromFile(lblBtnStyle.Text + "btnPlay.jpg");
+                btnPanHide.BackgroundImage = Image.FromFile(lblBtnStyle.Text + "btnHide.jpg");
             }
 
             //将时间保存
-            if (txtRemind1.Text.ToString() != "") {
+            if (txtRemind1.Text != "") {
                 if (cBoxRemind11.Checked) {
                     xNode = xNav.SelectSingleNode("//settings/timeRemind1/text()");
                     // Minutes and seconds are folded back into seconds: 2 and 5 become 2*60+5 =
                     // 125. The values are not range-checked, so a seconds box holding 75 is simply
                     // added on.
-                    xNode.Value = (Convert.ToInt32(txtRemind1.Text.ToString()) * 60 + Convert.ToInt32(txtRemind1Sec.Text.ToString())).ToString();
+                    xNode.Value = (Convert.ToInt32(txtRemind1.Text) * 60 + Convert.ToInt32(txtRemind1Sec.Text)).ToString();
                     _remindPoint1 = Convert.ToInt32(xNode.Value);
                 }
             }
 
-            if (txtRemind2.Text.ToString() != "") {
+            if (txtRemind2.Text != "") {
                 if (cBoxRemind12.Checked) {
                     xNode = xNav.SelectSingleNode("//settings/timeRemind2/text()");
-                    xNode.Value = (Convert.ToInt32(txtRemind2.Text.ToString()) * 60 + Convert.ToInt32(txtRemind2Sec.Text.ToString())).ToString();
+                    xNode.Value = (Convert.ToInt32(txtRemind2.Text) * 60 + Convert.ToInt32(txtRemind2Sec.Text)).ToString();
                     _remindPoint2 = Convert.ToInt32(xNode.Value);
                 }
             }
 
-            if (txtRemind3.Text.ToString() != "") {
+            if (txtRemind3.Text != "") {
                 if (cBoxRemind13.Checked) {
                     xNode = xNav.SelectSingleNode("//settings/timeRemind3/text()");
-                    xNode.Value = (Convert.ToInt32(txtRemind3.Text.ToString()) * 60 + Convert.ToInt32(txtRemind3Sec.Text.ToString())).ToString();
+                    xNode.Value = (Convert.ToInt32(txtRemind3.Text) * 60 + Convert.ToInt32(txtRemind3Sec.Text)).ToString();
                     _remindPoint3 = Convert.ToInt32(xNode.Value);
                 }
             }
 
-            if (txtRemind4.Text.ToString() != "") {
+            if (txtRemind4.Text != "") {
                 if (cBoxRemind14.Checked) {
                     xNode = xNav.SelectSingleNode("//settings/timeRemind4/text()");
-                    xNode.Value = (Convert.ToInt32(txtRemind4.Text.ToString()) * 60 + Convert.ToInt32(txtRemind4Sec.Text.ToString())).ToString();
+                    xNode.Value = (Convert.ToInt32(txtRemind4.Text) * 60 + Convert.ToInt32(txtRemind4Sec.Text)).ToString();
                     _remindPoint4 = Convert.ToInt32(xNode.Value);
                 }
             }
@@ -491,16 +491,16 @@ namespace SpeechTimer {
 
             if (cbxTimeOutLockScreen.Checked) {
                 xNode = xNav.SelectSingleNode("//settings/timeoutBlackscreenTime/text()");
-                xNode.Value = txtTimeOutLockSec.Text.ToString();
-                _timeOutLocklength = Convert.ToInt32(xNode.Value.ToString());
+                xNode.Value = txtTimeOutLockSec.Text;
+                _timeOutLocklength = Convert.ToInt32(xNode.Value);
             }
 
             // The spoken-seconds value is saved whenever it parses, even when the feature is off.
             // Text that does not parse keeps the old value both in the file and in memory.
             try {
-                _readSecValue = Convert.ToInt32(txtConfigReadSec.Text.ToString());
+                _readSecValue = Convert.ToInt32(txtConfigReadSec.Text);
                 xNode = xNav.SelectSingleNode("//settings/readSec/text()");
-                xNode.Value = txtConfigReadSec.Text.ToString();
+                xNode.Value = txtConfigReadSec.Text;
             } catch {
                 //Do Nothing
             }
@@ -511,8 +511,8 @@ namespace SpeechTimer {
             xNav.Save("../../Settings.xml");
             #endregion
 
-            if (txtBack.Text.ToString() != "") {
-                lblTimer.Image = Image.FromFile(txtBack.Text.ToString(), true);
+            if (txtBack.Text != "") {
+                lblTimer.Image = Image.FromFile(txtBack.Text, true);
             }
             lblTimer.Font = lblPreviewTimer.Font;
             lblTimer.ForeColor = lblPreviewTimer.ForeColor;
@@ -633,19 +633,19 @@ namespace SpeechTimer {
 
                 xNode = xNav.SelectSingleNode("//settings/slientReadSec/text()");
                 xNode.Value = ConfigurationManager.AppSettings["slientReadSec"];
-                _slientReadSec = Convert.ToBoolean(xNode.Value.ToString());
+                _slientReadSec = Convert.ToBoolean(xNode.Value);
 
                 xNode = xNav.SelectSingleNode("//settings/timingDrag/text()");
                 xNode.Value = ConfigurationManager.AppSettings["timingDrag"];
-                lblTimer.setDragable(Convert.ToBoolean(xNode.Value.ToString()));
+                lblTimer.setDragable(Convert.ToBoolean(xNode.Value));
 
                 xNode = xNav.SelectSingleNode("//settings/timeoutBlackscreen/text()");
                 xNode.Value = ConfigurationManager.AppSettings["timeoutBlackscreen"];
-                _timeOutLockScreen = Convert.ToBoolean(xNode.Value.ToString());
+                _timeOutLockScreen = Convert.ToBoolean(xNode.Value);
 
                 xNode = xNav.SelectSingleNode("//settings/timeoutBlackscreenTime/text()");
                 xNode.Value = ConfigurationManager.AppSettings["timeoutBlackscreenTime"];
-                _timeOutLocklength = Convert.ToInt32(xNode.Value.ToString());
+                _timeOutLocklength = Convert.ToInt32(xNode.Value);
 
                 xNav.Save("../../Settings.xml");
                 MessageBox.Show(Properties.Resources.restoreDefaultSucc);
@@ -681,23 +681,23 @@ namespace SpeechTimer {
 
             lblBtnStyle.Text = Path.GetFullPath(ConfigurationManager.AppSettings["controlPanBtns"]);
 
-            btnPanInc.BackgroundImage = Image.FromFile(lblBtnStyle.Text.ToString() + "btnInc.jpg");
-            btnPanDesc.BackgroundImage = Image.FromFile(lblBtnStyle.Text.ToString() + "btnDesc.jpg");
-            btnPanLoad.BackgroundImage = Image.FromFile(lblBtnStyle.Text.ToString() + "btnLoad.jpg");
-            btnPanStop.BackgroundImage = Image.FromFile(lblBtnStyle.Text.ToString() + "btnStop.jpg");
-            btnPanStart.BackgroundImage = Image.FromFile(lblBtnStyle.Text.ToString() + "btnPause.jpg");
-            btnPanConfigTimer.BackgroundImage = Image.FromFile(lblBtnStyle.Text.ToString() + "btnPlay.jpg");
-            btnPanHide.BackgroundImage = Image.FromFile(lblBtnStyle.Text.ToString() + "btnHide.jpg");
+            btnPanInc.BackgroundImage = Image.FromFile(lblBtnStyle.Text + "btnInc.jpg");
+            btnPanDesc.BackgroundImage = Image.FromFile(lblBtnStyle.Text + "btnDesc.jpg");
+            btnPanLoad.BackgroundImage = Image.FromFile(lblBtnStyle.Text + "btnLoad.jpg");
+            btnPanStop.BackgroundImage = Image.FromFile(lblBtnStyle.Text + "btnStop.jpg");
+            btnPanStart.BackgroundImage = Image.FromFile(lblBtnStyle.Text + "btnPause.jpg");
+            btnPanConfigTimer.BackgroundImage = Image.FromFile(lblBtnStyle.Text + "btnPlay.jpg");
+            btnPanHide.BackgroundImage = Image.FromFile(lblBtnStyle.Text + "btnHide.jpg");
 
             lblControlPanBack.Text = Path.GetFullPath(ConfigurationManager.AppSettings["controlPanBack"]);
 
-            panControls.BackgroundImage = Image.FromFile(lblControlPanBack.Text.ToString() + "controlPanBack.jpg");
+            panControls.BackgroundImage = Image.FromFile(lblControlPanBack.Text + "controlPanBack.jpg");
 
             displayTimer(true);
 
-            setMainMenuSkin(ConfigurationManager.AppSettings["skin"].ToString());
-            setMainMenuOpactiy(ConfigurationManager.AppSettings["timerTransparency"].ToString());
-            mainMenu1.BackgroundImage = Image.FromFile(Path.GetFullPath(ConfigurationManager.AppSettings["controlPanBack"].ToString()) + "mainMenuBack.jpg");
+            setMainMenuSkin(ConfigurationManager.AppSettings["skin"]);
+            setMainMenuOpactiy(ConfigurationManager.AppSettings["timerTransparency"]);
+            mainMenu1.BackgroundImage = Image.FromFile(Path.GetFullPath(ConfigurationManager.AppSettings["controlPanBack"]) + "mainMenuBack.jpg");
             setTime = false;
         }
 

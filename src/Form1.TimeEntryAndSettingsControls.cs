@@ -448,7 +448,7 @@ namespace SpeechTimer
 		/// </summary>
 		private void tbxHour_TextChanged(object sender, EventArgs e)
 		{
-			if (tbxHour.Text.ToString().Length == 1)
+			if (tbxHour.Text.Length == 1)
 			{
 				tbxMin.Focus();
 				tbxMin.SelectAll();
@@ -457,7 +457,7 @@ namespace SpeechTimer
 
 		private void tbxMin_TextChanged(object sender, EventArgs e)
 		{
-			if (tbxMin.Text.ToString().Length == 2)
+			if (tbxMin.Text.Length == 2)
 			{
 				tbxSec.Focus();
 				tbxSec.SelectAll();
@@ -467,7 +467,7 @@ namespace SpeechTimer
 		private void tbxSec_TextChanged(object sender, EventArgs e)
 		{
 			// Once the seconds are complete, focus goes to OK so Enter starts the countdown.
-			if (tbxSec.Text.ToString().Length == 2)
+			if (tbxSec.Text.Length == 2)
 			{
 				btnOk.Focus();
 			}
@@ -538,7 +538,7 @@ namespace SpeechTimer
 			// "../../" paths used elsewhere depend on.
 			OpenFileDialog openFileDialog = new OpenFileDialog();
 			DirectoryInfo directoryInfo = new DirectoryInfo("../../music/");
-			openFileDialog.InitialDirectory = directoryInfo.FullName.ToString();
+			openFileDialog.InitialDirectory = directoryInfo.FullName;
 			openFileDialog.Filter = "WAV files (*.wav)|*.wav";
 			openFileDialog.FilterIndex = 1;
 			openFileDialog.RestoreDirectory = true;
@@ -552,7 +552,7 @@ namespace SpeechTimer
 		{
 			OpenFileDialog openFileDialog = new OpenFileDialog();
 			DirectoryInfo directoryInfo = new DirectoryInfo("../../music/");
-			openFileDialog.InitialDirectory = directoryInfo.FullName.ToString();
+			openFileDialog.InitialDirectory = directoryInfo.FullName;
 			openFileDialog.Filter = "WAV files (*.wav)|*.wav";
 			openFileDialog.FilterIndex = 1;
 			openFileDialog.RestoreDirectory = true;
@@ -566,7 +566,7 @@ namespace SpeechTimer
 		{
 			OpenFileDialog openFileDialog = new OpenFileDialog();
 			DirectoryInfo directoryInfo = new DirectoryInfo("../../music/");
-			openFileDialog.InitialDirectory = directoryInfo.FullName.ToString();
+			openFileDialog.InitialDirectory = directoryInfo.FullName;
 			openFileDialog.Filter = "WAV files (*.wav)|*.wav";
 			openFileDialog.FilterIndex = 1;
 			openFileDialog.RestoreDirectory = true;
@@ -580,7 +580,7 @@ namespace SpeechTimer
 		{
 			OpenFileDialog openFileDialog = new OpenFileDialog();
 			DirectoryInfo directoryInfo = new DirectoryInfo("../../music/");
-			openFileDialog.InitialDirectory = directoryInfo.FullName.ToString();
+			openFileDialog.InitialDirectory = directoryInfo.FullName;
 			openFileDialog.Filter = "WAV files (*.wav)|*.wav";
 			openFileDialog.FilterIndex = 1;
 			openFileDialog.RestoreDirectory = true;
@@ -594,7 +594,7 @@ namespace SpeechTimer
 		{
 			OpenFileDialog openFileDialog = new OpenFileDialog();
 			DirectoryInfo directoryInfo = new DirectoryInfo("../../music/");
-			openFileDialog.InitialDirectory = directoryInfo.FullName.ToString();
+			openFileDialog.InitialDirectory = directoryInfo.FullName;
 			openFileDialog.Filter = "WAV files (*.wav)|*.wav";
 			openFileDialog.FilterIndex = 1;
 			openFileDialog.RestoreDirectory = true;
@@ -619,25 +619,25 @@ namespace SpeechTimer
 					base.Location = new Point(0, 0);
 					break;
 				case "LM":
-					base.Location = new Point(0, Convert.ToInt32(screenHeight / 2) - Convert.ToInt32(base.Size.Height / 2));
+					base.Location = new Point(0, screenHeight / 2 - base.Size.Height / 2);
 					break;
 				case "LB":
 					base.Location = new Point(0, screenHeight - base.Size.Height);
 					break;
 				case "MT":
-					base.Location = new Point(Convert.ToInt32(screenWidth / 2) - Convert.ToInt32(base.Size.Width / 2), 0);
+					base.Location = new Point(screenWidth / 2 - base.Size.Width / 2, 0);
 					break;
 				case "MM":
-					base.Location = new Point(Convert.ToInt32(screenWidth / 2) - Convert.ToInt32(base.Size.Width / 2), Convert.ToInt32(screenHeight / 2) - Convert.ToInt32(base.Size.Height / 2));
+					base.Location = new Point(screenWidth / 2 - base.Size.Width / 2, screenHeight / 2 - base.Size.Height / 2);
 					break;
 				case "MB":
-					base.Location = new Point(Convert.ToInt32(screenWidth / 2) - Convert.ToInt32(base.Size.Width / 2), screenHeight - base.Size.Height);
+					base.Location = new Point(screenWidth / 2 - base.Size.Width / 2, screenHeight - base.Size.Height);
 					break;
 				case "RT":
 					base.Location = new Point(screenWidth - base.Size.Width, 0);
 					break;
 				case "RM":
-					base.Location = new Point(screenWidth - base.Size.Width, Convert.ToInt32(screenHeight / 2) - Convert.ToInt32(base.Size.Height / 2));
+					base.Location = new Point(screenWidth - base.Size.Width, screenHeight / 2 - base.Size.Height / 2);
 					break;
 				case "RB":
 					base.Location = new Point(screenWidth - base.Size.Width, screenHeight - base.Size.Height);
@@ -748,7 +748,7 @@ namespace SpeechTimer
 		{
 			OpenFileDialog openFileDialog = new OpenFileDialog();
 			DirectoryInfo directoryInfo = new DirectoryInfo("../../imgs/");
-			openFileDialog.InitialDirectory = directoryInfo.FullName.ToString();
+			openFileDialog.InitialDirectory = directoryInfo.FullName;
 			openFileDialog.Filter = "jpg files (*.jpg)|*.jpg|bmp files (*.bmp)|*.bmp";
 			openFileDialog.FilterIndex = 1;
 			openFileDialog.RestoreDirectory = true;

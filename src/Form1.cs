@@ -382,7 +382,7 @@ namespace SpeechTimer
             XmlNode DragTimer = ConfigFile.SelectSingleNode("//settings/timingDrag/text()");
             // Convert.ToBoolean accepts only "True" or "False", ignoring case and surrounding
             // whitespace. Any other text, such as "1" or "yes", throws a FormatException.
-            lblTimer.setDragable(System.Convert.ToBoolean(DragTimer.Value.ToString()));
+            lblTimer.setDragable(System.Convert.ToBoolean(DragTimer.Value));
 		
         }
 
