@@ -22,12 +22,12 @@ namespace SpeechTimer
             _configSkin = "skin" + Convert.ToString(skinNo + 1);
             
             //1.1304
-            DataSet tempDs = new DataSet();
+            DataSet skins = new DataSet();
             try
             {
                 // The path is relative to the working directory. If reading fails, the message is
                 // shown and the preview stays as it was.
-                tempDs.ReadXml("../../skins.xml");
+                skins.ReadXml("../../skins.xml");
             }
             //1.1308
             catch (Exception emxl)
@@ -36,26 +36,23 @@ namespace SpeechTimer
                 return;
             }
             //1.1304
-            txtBack.Text = System.IO.Path.GetFullPath(tempDs.Tables[0].Rows[skinNo]["backGround"].ToString()); 
+            txtBack.Text = System.IO.Path.GetFullPath(skins.Tables[0].Rows[skinNo]["backGround"].ToString()); 
             lblPreviewTimer.Image = Image.FromFile(txtBack.Text);
                     
             //1.1304
-            float ftsize = 21;
-            string ftname = "Arial";
-            FontStyle ftstyle = FontStyle.Bold;
-            ftname = tempDs.Tables[0].Rows[skinNo]["fontsName"].ToString();
-            ftsize = (float)Convert.ToDouble(tempDs.Tables[0].Rows[skinNo]["fontsSize"].ToString());
-            ftstyle = (FontStyle)Convert.ToInt32(tempDs.Tables[0].Rows[skinNo]["fontsStyle"].ToString());
+            string ftname = skins.Tables[0].Rows[skinNo]["fontsName"].ToString();
+            float ftsize = (float)Convert.ToDouble(skins.Tables[0].Rows[skinNo]["fontsSize"].ToString());
+            FontStyle ftstyle = (FontStyle)Convert.ToInt32(skins.Tables[0].Rows[skinNo]["fontsStyle"].ToString());
                     
             //1.1304
             lblPreviewTimer.Font = new Font(ftname, ftsize, ftstyle);            
-            lblPreviewTimer.ForeColor = Color.FromName(tempDs.Tables[0].Rows[skinNo]["fontsColor"].ToString());
+            lblPreviewTimer.ForeColor = Color.FromName(skins.Tables[0].Rows[skinNo]["fontsColor"].ToString());
 
             //1.1304
-            lblPreviewTimer.BackColor = Color.FromArgb(Convert.ToInt32(tempDs.Tables[0].Rows[skinNo]["timerBackColor"].ToString(), 16)); //BACKCOLOR
+            lblPreviewTimer.BackColor = Color.FromArgb(Convert.ToInt32(skins.Tables[0].Rows[skinNo]["timerBackColor"].ToString(), 16)); //BACKCOLOR
 
             //1.1304
-            lblBtnStyle.Text = System.IO.Path.GetFullPath(tempDs.Tables[0].Rows[skinNo]["controlPanBtns"].ToString());
+            lblBtnStyle.Text = System.IO.Path.GetFullPath(skins.Tables[0].Rows[skinNo]["controlPanBtns"].ToString());
             btnPreviewInc.BackgroundImage = Image.FromFile(lblBtnStyle.Text + "btnInc.jpg");
             btnPreviewDesc.BackgroundImage = Image.FromFile(lblBtnStyle.Text + "btnDesc.jpg");
             btnPreviewLoad.BackgroundImage = Image.FromFile(lblBtnStyle.Text + "btnLoad.jpg");
@@ -65,7 +62,7 @@ namespace SpeechTimer
             btnPreviewHide.BackgroundImage = Image.FromFile(lblBtnStyle.Text + "btnHide.jpg");
 
             //1.1304
-            lblControlPanBack.Text = System.IO.Path.GetFullPath(tempDs.Tables[0].Rows[skinNo]["controlPanBack"].ToString());
+            lblControlPanBack.Text = System.IO.Path.GetFullPath(skins.Tables[0].Rows[skinNo]["controlPanBack"].ToString());
             panPreviewControl.BackgroundImage = Image.FromFile(lblControlPanBack.Text + "controlPanBack.jpg");
         }
 

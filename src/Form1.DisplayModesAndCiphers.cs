@@ -346,19 +346,18 @@ namespace SpeechTimer
 					this._fmSlient.setTimerColor(Color.Goldenrod);
 					this._fmSlient.setTimerFontStyle(lblTimer.Font);
 				}
-				string minute = "";
+				string timeText = "";
 				if (timer.Minutes > 0)
 				{
-					int mTm = timer.Minutes;
-					minute = mTm.ToString() + "’";
+					timeText = timer.Minutes.ToString() + "’";
 				}
 
 				if (timer.Seconds != 0)
 				{
-					minute += timer.Seconds.ToString();
+					timeText += timer.Seconds.ToString();
 				}
 
-				this._fmSlient.setTimer(minute);
+				this._fmSlient.setTimer(timeText);
 				this._fmSlient.Location = new Point(this.Location.X + 65,
 					this.Location.Y - 7);
 

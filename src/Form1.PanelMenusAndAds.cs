@@ -319,8 +319,8 @@ namespace SpeechTimer
             {
                 if (_localTimer > new TimeSpan(0, 1, 0))
                 {
-                    TimeSpan osecondTs = new TimeSpan(0, 1, 0);
-                    _localTimer = _localTimer.Subtract(osecondTs);
+                    TimeSpan oneMin = new TimeSpan(0, 1, 0);
+                    _localTimer = _localTimer.Subtract(oneMin);
                     
                     if (this.ModeSlientToolStripMenuItem1.Checked)//静默模式时的设置
                     {
@@ -573,7 +573,7 @@ namespace SpeechTimer
         private void menuItemRightSkins_Click(object sender, EventArgs e)
         {
             ToolStripMenuItem menu = (ToolStripMenuItem)sender;
-            int menuInt = Convert.ToInt32(menu.Tag.ToString());
+            int skinNo = Convert.ToInt32(menu.Tag.ToString());
 
             DataSet skins = new DataSet();
             try
@@ -588,50 +588,45 @@ namespace SpeechTimer
 
             XmlDocument xDoc = new XmlDocument();
             xDoc.Load("../../Settings.xml");
-            XmlNode transparencyNode = xDoc.SelectSingleNode("//settings/timerBack/text()");
-            transparencyNode.Value = Path.GetFullPath(skins.Tables[0].Rows[menuInt]["backGround"].ToString());
-            this.lblTimer.Image = Image.FromFile(transparencyNode.Value, true);
+            XmlNode xNode = xDoc.SelectSingleNode("//settings/timerBack/text()");
+            xNode.Value = Path.GetFullPath(skins.Tables[0].Rows[skinNo]["backGround"].ToString());
+            this.lblTimer.Image = Image.FromFile(xNode.Value, true);
 
-            float fSize = 21;
-            string fName = "Arial";
-            FontStyle fStyle = FontStyle.Bold;
+            string fName = skins.Tables[0].Rows[skinNo]["fontsName"].ToString();
+            xNode = xDoc.SelectSingleNode("//settings/fontsName/text()");
+            xNode.Value = skins.Tables[0].Rows[skinNo]["fontsName"].ToString();
 
+            float fSize = (Single)Convert.ToDouble(skins.Tables[0].Rows[skinNo]["fontsSize"].ToString());
+            xNode = xDoc.SelectSingleNode("//settings/fontsSize/text()");
+            xNode.Value = skins.Tables[0].Rows[skinNo]["fontsSize"].ToString();
 
-            fName = skins.Tables[0].Rows[menuInt]["fontsName"].ToString();
-            transparencyNode = xDoc.SelectSingleNode("//settings/fontsName/text()");
-            transparencyNode.Value = skins.Tables[0].Rows[menuInt]["fontsName"].ToString();
-
-            fSize = (Single)Convert.ToDouble(skins.Tables[0].Rows[menuInt]["fontsSize"].ToString());
-            transparencyNode = xDoc.SelectSingleNode("//settings/fontsSize/text()");
-            transparencyNode.Value = skins.Tables[0].Rows[menuInt]["fontsSize"].ToString();
-
-            fStyle = (FontStyle)Convert.ToInt32(skins.Tables[0].Rows[menuInt]["fontsStyle"].ToString());
-            transparencyNode = xDoc.SelectSingleNode("//settings/fontsStyle/text()");
-            transparencyNode.Value = skins.Tables[0].Rows[menuInt]["fontsStyle"].ToString();
+            FontStyle fStyle = (FontStyle)Convert.ToInt32(skins.Tables[0].Rows[skinNo]["fontsStyle"].ToString());
+            xNode = xDoc.SelectSingleNode("//settings/fontsStyle/text()");
+            xNode.Value = skins.Tables[0].Rows[skinNo]["fontsStyle"].ToString();
 
 
-            transparencyNode = xDoc.SelectSingleNode("//settings/fontsColor/text()");
-            transparencyNode.Value = skins.Tables[0].Rows[menuInt]["fontsColor"].ToString();
+            xNode = xDoc.SelectSingleNode("//settings/fontsColor/text()");
+            xNode.Value = skins.Tables[0].Rows[skinNo]["fontsColor"].ToString();
 
             this.lblTimer.Font = new Font(fName, fSize, fStyle);
-            this.lblTimer.ForeColor = Color.FromName(skins.Tables[0].Rows[menuInt]["fontsColor"].ToString());
+            this.lblTimer.ForeColor = Color.FromName(skins.Tables[0].Rows[skinNo]["fontsColor"].ToString());
 
-            transparencyNode = xDoc.SelectSingleNode("//settings/timerBackColor/text()");
-            transparencyNode.Value = skins.Tables[0].Rows[menuInt]["timerBackColor"].ToString();
-            _backColor = Color.FromArgb(Convert.ToInt32(transparencyNode.Value, 16));
+            xNode = xDoc.SelectSingleNode("//settings/timerBackColor/text()");
+            xNode.Value = skins.Tables[0].Rows[skinNo]["timerBackColor"].ToString();
+            _backColor = Color.FromArgb(Convert.ToInt32(xNode.Value, 16));
 
-            transparencyNode = xDoc.SelectSingleNode("//settings/skin/text()");
-            transparencyNode.Value = "skin" + Convert.ToString(menuInt + 1);
-            setMainMenuSkin(transparencyNode.Value);
+            xNode = xDoc.SelectSingleNode("//settings/skin/text()");
+            xNode.Value = "skin" + Convert.ToString(skinNo + 1);
+            setMainMenuSkin(xNode.Value);
 
-            transparencyNode = xDoc.SelectSingleNode("//settings/controlPanBack/text()");
-            transparencyNode.Value = (Path.GetFullPath(skins.Tables[0].Rows[menuInt]["controlPanBack"].ToString())) + "controlPanBack.jpg";
-            this.panControls.BackgroundImage = Image.FromFile(transparencyNode.Value);
-            this.mainMenu1.BackgroundImage = Image.FromFile(Path.GetFullPath(skins.Tables[0].Rows[menuInt]["controlPanBack"].ToString()) + "mainMenuBack.jpg");
+            xNode = xDoc.SelectSingleNode("//settings/controlPanBack/text()");
+            xNode.Value = (Path.GetFullPath(skins.Tables[0].Rows[skinNo]["controlPanBack"].ToString())) + "controlPanBack.jpg";
+            this.panControls.BackgroundImage = Image.FromFile(xNode.Value);
+            this.mainMenu1.BackgroundImage = Image.FromFile(Path.GetFullPath(skins.Tables[0].Rows[skinNo]["controlPanBack"].ToString()) + "mainMenuBack.jpg");
 
-            String mypanPath = Path.GetFullPath(skins.Tables[0].Rows[menuInt]["controlPanBtns"].ToString());
-            transparencyNode = xDoc.SelectSingleNode("//settings/controlPanBtns/text()");
-            transparencyNode.Value = mypanPath;
+            String mypanPath = Path.GetFullPath(skins.Tables[0].Rows[skinNo]["controlPanBtns"].ToString());
+            xNode = xDoc.SelectSingleNode("//settings/controlPanBtns/text()");
+            xNode.Value = mypanPath;
 
             this.btnPanInc.BackgroundImage = Image.FromFile(mypanPath + "btnInc.jpg");
             this.btnPanDesc.BackgroundImage = Image.FromFile(mypanPath + "btnDesc.jpg");
@@ -678,9 +673,9 @@ namespace SpeechTimer
         {
             XmlDocument xDoc = new XmlDocument();
             xDoc.Load("../../Settings.xml");
-            XmlNode transparencyNode = xDoc.SelectSingleNode("//settings/userInfoUploaded/text()");
+            XmlNode xNode = xDoc.SelectSingleNode("//settings/userInfoUploaded/text()");
 
-            if (Convert.ToBoolean(transparencyNode.Value))
+            if (Convert.ToBoolean(xNode.Value))
             {
                 return;
             }
@@ -734,8 +729,8 @@ namespace SpeechTimer
 
             if (nRL1 != 0)
             {
-                transparencyNode = xDoc.SelectSingleNode("//settings/userInfoUploaded/text()");
-                transparencyNode.Value = "True";
+                xNode = xDoc.SelectSingleNode("//settings/userInfoUploaded/text()");
+                xNode.Value = "True";
                 xDoc.Save("../../Settings.xml");
             }
         }

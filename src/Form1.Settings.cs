@@ -87,13 +87,12 @@ namespace SpeechTimer {
             trackBarTransparent.Value = Convert.ToInt32(xNode.Value) / 10;
 
             xNode = xNav.SelectSingleNode("//settings/timeSetPoint/text()");
-            string bin_str = xNode.Value;
-            int iTemp = Convert.ToInt32(bin_str, 2);
+            int setPoints = Convert.ToInt32(xNode.Value, 2);
 
             // timeSetPoint is a binary string, one bit per reminder: 8 is reminder 1, 4 is
             // reminder 2, 2 is reminder 3 and 1 is reminder 4. For example "1010" parses to 10,
             // which turns on reminders 1 and 3 and turns off 2 and 4.
-            if ((iTemp & 8) != 0) {
+            if ((setPoints & 8) != 0) {
                 // The box is set to the opposite state first and then to the wanted state, so
                 // CheckedChanged fires on every load even when the box already holds that state.
                 // Any handler that enables or disables the reminder's fields then runs every time.
@@ -105,21 +104,21 @@ namespace SpeechTimer {
                 cBoxRemind11.Checked = true;
                 cBoxRemind11.Checked = false;
             }
-            if ((iTemp & 4) != 0) {
+            if ((setPoints & 4) != 0) {
                 cBoxRemind12.Checked = false;
                 cBoxRemind12.Checked = true;
             } else {
                 cBoxRemind12.Checked = true;
                 cBoxRemind12.Checked = false;
             }
-            if ((iTemp & 2) != 0) {
+            if ((setPoints & 2) != 0) {
                 cBoxRemind13.Checked = false;
                 cBoxRemind13.Checked = true;
             } else {
                 cBoxRemind13.Checked = true;
                 cBoxRemind13.Checked = false;
             }
-            if ((iTemp & 1) != 0) {
+            if ((setPoints & 1) != 0) {
                 cBoxRemind14.Checked = false;
                 cBoxRemind14.Checked = true;
             } else {
@@ -138,28 +137,28 @@ namespace SpeechTimer {
             xNode = xNav.SelectSingleNode("//settings/remindMusicOn/text()");
             txtMusic0.Text = Path.GetFullPath(xNode.Value);
 
-            int timeTemp = 0;
+            int remindSeconds;
             xNode = xNav.SelectSingleNode("//settings/timeRemind1/text()");
-            timeTemp = Convert.ToInt32(xNode.Value);
+            remindSeconds = Convert.ToInt32(xNode.Value);
             // Reminder times are stored as total seconds and shown as minutes plus seconds. For
             // example 125 shows as 2 and 5.
-            txtRemind1.Text = (timeTemp / 60).ToString();
-            txtRemind1Sec.Text = (timeTemp % 60).ToString();
+            txtRemind1.Text = (remindSeconds / 60).ToString();
+            txtRemind1Sec.Text = (remindSeconds % 60).ToString();
 
             xNode = xNav.SelectSingleNode("//settings/timeRemind2/text()");
-            timeTemp = Convert.ToInt32(xNode.Value);
-            txtRemind2.Text = (timeTemp / 60).ToString();
-            txtRemind2Sec.Text = (timeTemp % 60).ToString();
+            remindSeconds = Convert.ToInt32(xNode.Value);
+            txtRemind2.Text = (remindSeconds / 60).ToString();
+            txtRemind2Sec.Text = (remindSeconds % 60).ToString();
 
             xNode = xNav.SelectSingleNode("//settings/timeRemind3/text()");
-            timeTemp = Convert.ToInt32(xNode.Value);
-            txtRemind3.Text = (timeTemp / 60).ToString();
-            txtRemind3Sec.Text = (timeTemp % 60).ToString();
+            remindSeconds = Convert.ToInt32(xNode.Value);
+            txtRemind3.Text = (remindSeconds / 60).ToString();
+            txtRemind3Sec.Text = (remindSeconds % 60).ToString();
 
             xNode = xNav.SelectSingleNode("//settings/timeRemind4/text()");
-            timeTemp = Convert.ToInt32(xNode.Value);
-            txtRemind4.Text = (timeTemp / 60).ToString();
-            txtRemind4Sec.Text = (timeTemp % 60).ToString();
+            remindSeconds = Convert.ToInt32(xNode.Value);
+            txtRemind4.Text = (remindSeconds / 60).ToString();
+            txtRemind4Sec.Text = (remindSeconds % 60).ToString();
 
             lblPreviewTimer.Font = lblTimer.Font;
             lblPreviewTimer.ForeColor = lblTimer.ForeColor;
@@ -431,31 +430,31 @@ namespace SpeechTimer {
                 }
             }
 
-            int iTemp = 0;
+            int setPoints = 0;
 
             if (cBoxRemind11.Checked) {
                 // These weights must stay the same as the bit tests in
                 // ConfigurationToolStripMenuItem_Click. Reminders 1, 2 and 4 on give 8+4+1 = 13,
                 // which is saved as "1101".
-                iTemp += 8;
+                setPoints += 8;
                 _remindPoint1Enabled = true;
             } else {
                 _remindPoint1Enabled = false;
             }
             if (cBoxRemind12.Checked) {
-                iTemp += 4;
+                setPoints += 4;
                 _remindPoint2Enabled = true;
             } else {
                 _remindPoint2Enabled = false;
             }
             if (cBoxRemind13.Checked) {
-                iTemp += 2;
+                setPoints += 2;
                 _remindPoint3Enabled = true;
             } else {
                 _remindPoint3Enabled = false;
             }
             if (cBoxRemind14.Checked) {
-                iTemp += 1;
+                setPoints += 1;
                 _remindPoint4Enabled = true;
             } else {
                 _remindPoint4Enabled = false;
@@ -465,7 +464,7 @@ namespace SpeechTimer {
             // Convert.ToString with base 2 drops leading zeros, so reminder 4 alone is stored as
             // "1" and none is stored as "0". Convert.ToInt32 with base 2 reads both forms back
             // correctly.
-            xNode.Value = Convert.ToString(iTemp, 2);
+            xNode.Value = Convert.ToString(setPoints, 2);
 
             xNode = xNav.SelectSingleNode("//settings/controlKeys/text()");
             xNode.Value = cKeys;
@@ -545,7 +544,6 @@ namespace SpeechTimer {
             // A skin picked on the pages is dropped, so the menu shows the saved one again.
             _configSkin = xNav.SelectSingleNode("//settings/skin/text()").Value;
             hideSettingPages();
-            XmlNode xNode = xNav.SelectSingleNode("//settings/screenPos/text()");
             Location = _configPos;
             TopMost = true;
         }
