@@ -520,7 +520,7 @@ namespace SpeechTimer
 
 		#endregion
 
-		#region [17] LocationStep-Start-获取制定Id 进程的父进程名称
+		#region 获取制定Id 进程的父进程名称
 
 		public string  FillDetailUseWmi(int pID)
 		{
@@ -621,7 +621,7 @@ namespace SpeechTimer
 		}
 		#endregion
 
-		#region [15] LocationStep-Start-RSA加密算法
+		#region RSA加密算法
 		private string encSat(string source,BigInteger e,BigInteger n)
 		{
 			int len = source.Length;
@@ -670,7 +670,7 @@ namespace SpeechTimer
 		}
 		#endregion
 
-		#region [16] LocationStep-Start-DES加密算法
+		#region DES加密算法
 
 		public string bsDPEncr(string source)
 		{
@@ -708,7 +708,7 @@ namespace SpeechTimer
 
 		#endregion
 
-		#region [19] LocationStep-解密文件
+		#region 解密文件
 		private void DecFS(byte[] btKey, string sourceFile, string desFile)
 		{
 			if (!File.Exists(sourceFile))
@@ -739,14 +739,14 @@ namespace SpeechTimer
 		}
 		#endregion
 
-		#region [29] s-转换字符串为Byte Array
+		#region 转换字符串为Byte Array
 		public byte[] ConvertStringToByteArray(string s)
 		{
 			return new UnicodeEncoding().GetBytes(s);
 		}
 		#endregion
 
-		#region [30] LocationStep-DecryptSilentPrinterPwd-解密客户端打印机密码
+		#region 解密密码
 		public string decryptPwd(string encryptedCode)
 		{
 			string key = "KEY2HERE";
@@ -762,7 +762,7 @@ namespace SpeechTimer
 		}
 		#endregion
 
-		#region [31] LocationStep-EncryptSilentPrinterPwd-加密客户端打印机密码
+		#region 加密密码
 		public string encryptPwd(string source)
 		{
 			string key = "KEY2HERE";
